@@ -1,0 +1,60 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Data.SqlClient;
+using System.Web.Services;
+
+namespace LoraWan_0._2
+{
+    public partial class Failed_Recharge : System.Web.UI.Page
+    {
+        loraDataContext db = new loraDataContext();
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (Session["id"] == null)
+            {
+                Response.Redirect("login.aspx");
+            }
+        }
+        [WebMethod]
+        public static int updstatus(string status, string hidden)
+        {
+            loraDataContext db;
+            db = new loraDataContext();
+            if (status != "Pending")
+            {
+                var rec = db.Failed_Recharge_Status.SingleOrDefault(x => x.id == Convert.ToInt32(hidden));
+                rec.status = status;
+                db.SubmitChanges();
+                return rec.id;
+            }
+            else
+            {
+                return 0;
+            }
+        }
+
+        
+
+        public class consdet
+        {
+            public String mob_no { get; set; }
+            public String name { get; set; }
+            public String bpno { get; set; }
+            public String transid { get; set; }
+            public String meter { get; set; }
+            public String rechdt { get; set; }
+            public String recdt { get; set; }
+            public String amnt { get; set; }
+            public String msg { get; set; }
+            public String status { get; set; }
+            public String id { get; set; }
+        }
+    }
+}

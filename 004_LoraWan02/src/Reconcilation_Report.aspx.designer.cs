@@ -1,0 +1,15 @@
+namespace LoraWan_0._2
+{
+    public partial class Reconcilation_Report
+    {
+        protected global::System.Web.UI.WebControls.DropDownList ddlstate;
+
+        protected global::System.Web.UI.WebControls.DropDownList ddldistric;
+
+        protected global::System.Web.UI.WebControls.DropDownList ddlarea;
+
+        protected global::System.Web.UI.WebControls.DropDownList ddl_cons;
+
+        protected global::System.Web.UI.HtmlControls.HtmlAnchor expoettoexe;
+    }
+}
