@@ -17,7 +17,7 @@ namespace LoraWan_0._2
         {
             Session.Abandon();
             Session.Clear();
-            Response.Redirect("Login.aspx");
+            Response.Redirect("login.aspx");
         }
     }
 }

@@ -7,7 +7,6 @@ using System.IO;
 using System.Data;
 using System.Data.SqlClient;
 using System.Configuration;
-using iTextSharp.tool.xml;
 using System.Text;
 using System.Net.Mail;
 using iTextSharp.text;
