@@ -34,7 +34,7 @@ namespace GasRechargeWebProj
                 IntPtr st_temp1 = Marshal.StringToHGlobalAnsi(str_value); //动态申请非托管内存
 
                 int outlen = 0;
-                CreditPTC(TB_MeterNO, TB_UserNo, TB_BuyNum, TB_buyGas, TB_Runkey, TB_S, 0, ref st_temp1, out outlen);
+                CreditPTC(TB_MeterNO, TB_UserNo, TB_BuyNum, TB_buyGas, TB_Runkey, TB_S, 1, ref st_temp1, out outlen);
                 string my_str = Marshal.PtrToStringAnsi(st_temp1);
                 byte[] yyy = new byte[outlen];
                 int ij = 0;

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="LoraAPI.asmx.cs" Class="GasRechargeWebProj.LoraAPI" %>
