@@ -57,7 +57,19 @@ namespace LoraWan_new_0._1
 
             try
             {
-
+                cmd = new SqlCommand("select * from user_master where userid = @userid and password = @password", con);
+                cmd.Parameters.AddWithValue("@userid", txtuserid.Text);
+                cmd.Parameters.AddWithValue("@password", txt_pwd.Text);
+                da = new SqlDataAdapter(cmd);
+                dt = new DataTable();
+                da.Fill(dt);
+                DataRow user = dt.Rows[0];
+                Session["id"] = user["id"].ToString();
+                Session["roleid"] = user["roleid"].ToString();
+                Session["orgid"] = user["orgid"].ToString();
+                Session["stateid"] = user["stateid"].ToString();
+                Session["distid"] = user["distid"].ToString();
+                Response.Redirect("Dash1.aspx", false);
             }
             catch (Exception ex)
             {

@@ -54,8 +54,19 @@ namespace LoraSite.Tests
             return JObject.Parse(text)["d"];
         }
 
+        /// <summary>Adds a user as the README says and logs in as that user; answers the session.</summary>
+        public static Site LoggedIn(int roleid = 1, string orgid = "1", int stateid = 0, int distid = 0)
+        {
+            var user = "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            Db.Scalar("INSERT INTO user_master (userid, password, name, roleid, orgid, stateid, distid) VALUES ($1, 'pw', $1, $2, $3, $4, $5)",
+                user, roleid, orgid, stateid, distid);
+            var site = new Site();
+            Assert.Equal("/Dash1.aspx", new Uri(new Uri(Url), site.Login(user, "pw")).AbsolutePath);
+            return site;
+        }
+
         /// <summary>Logs in at login.aspx; answers the redirect target.</summary>
-        public string Login(string user = "admin", string password = "admin123")
+        public string Login(string user, string password)
         {
             var html = Page("login.aspx");
             var r = PostBack("login.aspx", html, new Dictionary<string, string>

@@ -1,0 +1,30 @@
+using System;
+using System.Net;
+using Xunit;
+
+namespace LoraSite.Tests
+{
+    public class LoginTests
+    {
+        [Fact]
+        public void J01_login_opens_the_dashboard_with_a_session_pages_accept()
+        {
+            var site = Site.LoggedIn(roleid: 1, orgid: "7", stateid: 3, distid: 4);
+            Assert.Equal(HttpStatusCode.OK, site.Get("State.aspx").StatusCode);
+        }
+
+        [Fact]
+        public void J01_wrong_details_show_the_message()
+        {
+            Assert.Contains("Incorrect login details", new Site().Login("nobody", "wrong"));
+        }
+
+        [Fact]
+        public void J02_logout_ends_the_session()
+        {
+            var site = Site.LoggedIn();
+            Assert.EndsWith("/login.aspx", site.Get("Logout.aspx").Headers.Location.ToString());
+            Assert.EndsWith("/login.aspx", site.Get("State.aspx").Headers.Location.ToString());
+        }
+    }
+}
