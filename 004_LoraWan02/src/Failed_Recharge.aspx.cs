@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.Security;
@@ -55,6 +56,38 @@ namespace LoraWan_0._2
             public String msg { get; set; }
             public String status { get; set; }
             public String id { get; set; }
+        }
+
+        [WebMethod]
+        public static List<consdet> getconsdata()
+        {
+            loraDataContext db;
+            db = new loraDataContext();
+            List<consdet> lst = new List<consdet>();
+            var q = from f in db.Failed_Recharge_Status
+                    join x in db.ELVEVIO_Rech_Dets on f.rech_id equals x.id
+                    join y in db.consumers on x.GPART equals y.bpno
+                    join m in db.meter_masters on y.meterid equals m.id
+                    orderby f.id descending
+                    select new { f, x, y, m };
+            foreach (var r in q.ToList())
+            {
+                lst.Add(new consdet()
+                {
+                    id = Convert.ToString(r.f.id),
+                    bpno = r.x.GPART,
+                    name = r.y.name,
+                    mob_no = Convert.ToString(r.y.mob_no),
+                    meter = r.m.serial,
+                    transid = r.x.TRANSACTION_ID,
+                    rechdt = r.x.PAY_DT,
+                    amnt = r.x.DUE_AMNT,
+                    recdt = r.x.dbdttime == null ? "NA" : r.x.dbdttime.Value.ToString("dd/MM/yyyy hh:mm"),
+                    msg = r.f.msg,
+                    status = r.f.status
+                });
+            }
+            return lst;
         }
     }
 }

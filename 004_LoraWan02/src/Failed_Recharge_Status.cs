@@ -11,6 +11,8 @@ namespace LoraWan_0._2
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 		private int _id;
 		private string _status;
+		private System.Nullable<int> _rech_id;
+		private string _msg;
 		
 		public Failed_Recharge_Status()
 		{
@@ -48,6 +50,42 @@ namespace LoraWan_0._2
 					this.SendPropertyChanging();
 					this._status = value;
 					this.SendPropertyChanged("status");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rech_id", DbType="Int")]
+		public System.Nullable<int> rech_id
+		{
+			get
+			{
+				return this._rech_id;
+			}
+			set
+			{
+				if ((this._rech_id != value))
+				{
+					this.SendPropertyChanging();
+					this._rech_id = value;
+					this.SendPropertyChanged("rech_id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_msg", DbType="VarChar(500)")]
+		public string msg
+		{
+			get
+			{
+				return this._msg;
+			}
+			set
+			{
+				if ((this._msg != value))
+				{
+					this.SendPropertyChanging();
+					this._msg = value;
+					this.SendPropertyChanged("msg");
 				}
 			}
 		}

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Web;
@@ -104,6 +105,34 @@ namespace LoraWan_0._2
             public String paydat { get; set; }
             public String status { get; set; }
             public String recdt { get; set; }
+        }
+
+        [WebMethod]
+        public static List<consdet> getconsdata()
+        {
+            loraDataContext db;
+            db = new loraDataContext();
+            List<consdet> lst = new List<consdet>();
+            var q = from x in db.ELVEVIO_Rech_Dets
+                    join y in db.consumers on x.GPART equals y.bpno
+                    orderby x.id descending
+                    select new { x, y };
+            foreach (var r in q.ToList())
+            {
+                lst.Add(new consdet()
+                {
+                    id = Convert.ToString(r.x.id),
+                    busines_partner_no = r.x.GPART,
+                    name = r.y.name,
+                    mob_no = Convert.ToString(r.y.mob_no),
+                    type = Convert.ToString(r.x.type),
+                    amt = r.x.DUE_AMNT,
+                    paydat = r.x.PAY_DT,
+                    status = Convert.ToString(r.x.flag),
+                    recdt = r.x.dbdttime == null ? "NA" : r.x.dbdttime.Value.ToString("dd/MM/yyyy hh:mm")
+                });
+            }
+            return lst;
         }
 
 
