@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="LoraWan_0._2.LoraAPI" %>
