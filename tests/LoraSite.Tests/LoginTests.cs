@@ -10,7 +10,7 @@ namespace LoraSite.Tests
         public void J01_login_opens_the_dashboard_with_a_session_pages_accept()
         {
             var site = Site.LoggedIn(roleid: 1, orgid: "7", stateid: 3, distid: 4);
-            Assert.Equal(HttpStatusCode.OK, site.Get("State.aspx").StatusCode);
+            Assert.Equal(HttpStatusCode.OK, site.Get("Pendency.aspx").StatusCode);
         }
 
         [Fact]
@@ -24,7 +24,7 @@ namespace LoraSite.Tests
         {
             var site = Site.LoggedIn();
             Assert.EndsWith("/login.aspx", site.Get("Logout.aspx").Headers.Location.ToString());
-            Assert.EndsWith("/login.aspx", site.Get("State.aspx").Headers.Location.ToString());
+            Assert.EndsWith("/login.aspx", site.Get("Pendency.aspx").Headers.Location.ToString());
         }
     }
 }
