@@ -379,7 +379,7 @@ sealed class TdsReader(byte[] b, int p = 0)
                 break;
             default: // character types and xml: untyped, so PostgreSQL infers the type from the context
                 c.Kind = K.Str; p.Db = NpgsqlDbType.Unknown;
-                if (d != null) v = (ansi ? Ansi.GetString(d) : Encoding.Unicode.GetString(d)).TrimStart('\uFEFF');
+                if (d != null) v = (ansi ? Ansi.GetString(d) : Encoding.Unicode.GetString(d)).TrimStart('\uFEFF').Replace("\0", ""); // PostgreSQL text holds no NUL
                 break;
         }
         p.Value = v ?? DBNull.Value;
