@@ -28,7 +28,7 @@ namespace LoraWan_0._2
                 {
                     statebind();
                     meterbind();
-                    if (Session["roleid"].ToString() == "R00001")
+                    if (Session["roleid"].ToString() == "1")
                     {
                         orgbind();
                     }
