@@ -2,6 +2,7 @@
 # Starts the whole program: PostgreSQL, the stand-ins (SQL Server over PostgreSQL, SMTP sink,
 # ERP gateway, meter library), fastcgi-mono-server4 and nginx. RESET_DB=1 makes the database anew.
 set -e
+export PGOPTIONS="--client-min-messages=warning"
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 RUN=$ROOT/run
 mkdir -p "$RUN"
@@ -15,11 +16,11 @@ done
 
 # Stop what an earlier start left running.
 for f in "$RUN"/*.pid; do [ -f "$f" ] && kill "$(cat "$f")" 2>/dev/null || true; rm -f "$f"; done
-nginx -s quit -c "$RUN/nginx.conf" 2>/dev/null || true
+nginx -s quit -c "$RUN/nginx.conf" >/dev/null 2>&1 || true
 sleep 1
 
 # PostgreSQL and the database.
-pg_ctlcluster 15 main start 2>/dev/null || true
+pg_ctlcluster 15 main start >/dev/null 2>&1 || true
 until runuser -u postgres -- pg_isready -q; do sleep 1; done
 psql_su() { runuser -u postgres -- psql -q -v ON_ERROR_STOP=1 "$@"; }
 psql_su -tc "SELECT 1 FROM pg_roles WHERE rolname='lora'" | grep -q 1 || psql_su -c "CREATE ROLE lora LOGIN SUPERUSER PASSWORD 'lora'"
