@@ -3,4 +3,4 @@
 set -e
 export DEBIAN_FRONTEND=noninteractive
 apt-get update -qq
-apt-get install -y -qq mono-complete mono-fastcgi-server4 nginx postgresql gcc make >/dev/null
+apt-get install -y -qq mono-complete mono-fastcgi-server4 nginx postgresql sqlite3 gcc make >/dev/null

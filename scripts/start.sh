@@ -27,7 +27,14 @@ psql_su -tc "SELECT 1 FROM pg_roles WHERE rolname='lora'" | grep -q 1 || psql_su
 if [ "$RESET_DB" = 1 ]; then psql_su -c "DROP DATABASE IF EXISTS lora WITH (FORCE)"; fi
 if ! psql_su -tc "SELECT 1 FROM pg_database WHERE datname='lora'" | grep -q 1; then
     psql_su -c "CREATE DATABASE lora OWNER lora"
-    for f in Database/*.sql; do PGPASSWORD=lora psql -q -h 127.0.0.1 -U lora -d lora -v ON_ERROR_STOP=1 -f "$f" >/dev/null; done
+    for f in Database/[0-9]*.sql; do PGPASSWORD=lora psql -q -h 127.0.0.1 -U lora -d lora -v ON_ERROR_STOP=1 -f "$f" >/dev/null; done
+fi
+
+# The membership store of the account pages (Mono's SQLite membership provider).
+if [ "$RESET_DB" = 1 ]; then rm -f Site/App_Data/aspnetdb.sqlite; fi
+if [ ! -f Site/App_Data/aspnetdb.sqlite ]; then
+    mkdir -p Site/App_Data && sqlite3 Site/App_Data/aspnetdb.sqlite < Database/membership.sql
+    chmod a+w Site/App_Data Site/App_Data/aspnetdb.sqlite
 fi
 
 start() { # name, command...
