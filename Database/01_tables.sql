@@ -67,7 +67,10 @@ CREATE TABLE ng_data (
     used_gas float8,
     rem_gas float8,
     cons_id integer,
-    dbdatetime timestamp
+    dbdatetime timestamp,
+    valve_status varchar(6),
+    lith_status varchar(12),
+    volt varchar(12)
 );
 
 CREATE TABLE conflict_meter_register (
@@ -84,7 +87,10 @@ CREATE TABLE meter_master (
     serial varchar(100),
     char_per_unit float8,
     mul_factor float8,
-    water_false_gas_true smallint
+    water_false_gas_true smallint,
+    lrid varchar(25),
+    appeui varchar(25),
+    appkey varchar(100)
 );
 
 CREATE TABLE rfc_consumer (
@@ -139,7 +145,9 @@ CREATE TABLE downlink_deleted (
 
 CREATE TABLE failed_recharge_status (
     id serial PRIMARY KEY,
-    status varchar(100)
+    status varchar(100),
+    rech_id integer,
+    msg varchar(500)
 );
 
 CREATE TABLE raw_data (
@@ -155,7 +163,8 @@ CREATE TABLE raw_data (
     payloadid varchar(25),
     ispayloaddecrypted varchar(15),
     recordinserttime timestamp,
-    reading varchar(20)
+    reading varchar(20),
+    devaddr varchar(20)
 );
 
 CREATE TABLE complaints (
@@ -205,15 +214,15 @@ CREATE TABLE area_tbl (
 
 CREATE TABLE state (
     state_id smallserial PRIMARY KEY,
-    state_name varchar(25),
-    active char(1),
+    state_name varchar(25) NOT NULL,
+    active char(1) NOT NULL,
     countryid integer
 );
 
 CREATE TABLE districmaster (
     id serial PRIMARY KEY,
     distric_name varchar(100),
-    stateid integer
+    stateid integer NOT NULL
 );
 
 CREATE TABLE daily_cons (
@@ -237,11 +246,14 @@ CREATE TABLE consumer (
     email varchar(100),
     stateid integer,
     districtid integer,
-    meterid integer,
+    meterid integer NOT NULL,
     orgid varchar(100),
     active boolean,
     versionb1 varchar(100),
     versionb2 varchar(100),
-    dbdatetime timestamp
+    dbdatetime timestamp,
+    taping_status integer,
+    lat float8,
+    lon float8
 );
 

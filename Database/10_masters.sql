@@ -1,7 +1,3 @@
-ALTER TABLE meter_master ADD COLUMN IF NOT EXISTS lrid varchar(25);
-ALTER TABLE meter_master ADD COLUMN IF NOT EXISTS appeui varchar(25);
-ALTER TABLE meter_master ADD COLUMN IF NOT EXISTS appkey varchar(100);
-
 DROP FUNCTION IF EXISTS getmeterdata CASCADE;
 CREATE FUNCTION getmeterdata(roleid integer, orgid varchar)
 RETURNS TABLE(devui varchar, serial varchar, type varchar) AS $$
@@ -30,8 +26,8 @@ $$ LANGUAGE sql;
 DROP FUNCTION IF EXISTS updateconsumerstatus CASCADE;
 CREATE FUNCTION updateconsumerstatus(consumerid integer, status integer)
 RETURNS TABLE("SuccessMsg" integer) AS $$
-    UPDATE consumer SET active = (status = 1) WHERE id = consumerid;
-    SELECT 1;
+    WITH u AS (UPDATE consumer SET active = (status = 1) WHERE id = consumerid RETURNING 1)
+    SELECT count(*)::integer FROM u;
 $$ LANGUAGE sql;
 
 DROP FUNCTION IF EXISTS consumer_search CASCADE;

@@ -1,7 +1,3 @@
-ALTER TABLE failed_recharge_status ADD COLUMN IF NOT EXISTS rech_id integer;
-ALTER TABLE failed_recharge_status ADD COLUMN IF NOT EXISTS msg varchar(500);
-ALTER TABLE consumer ADD COLUMN IF NOT EXISTS taping_status integer;
-
 DROP FUNCTION IF EXISTS com_resp_proc CASCADE;
 CREATE FUNCTION com_resp_proc()
 RETURNS TABLE(name varchar, bpno varchar, descr varchar, comp_time timestamp, reply_msg text, reply_time timestamp, id integer)

@@ -1,7 +1,3 @@
-ALTER TABLE consumer ADD COLUMN IF NOT EXISTS lat float8;
-ALTER TABLE consumer ADD COLUMN IF NOT EXISTS lon float8;
-ALTER TABLE raw_data ADD COLUMN IF NOT EXISTS devaddr varchar(20);
-
 DROP TYPE IF EXISTS dashrow CASCADE;
 CREATE TYPE dashrow AS (devaddr varchar, fcnt integer, "timestamp" timestamp, rssi varchar, port integer, snr integer,
     deveui varchar, dataframe1 varchar, dr_used integer, lat varchar, lon varchar, serial varchar);

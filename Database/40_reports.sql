@@ -1,7 +1,4 @@
 -- Consumption, EDI and recharge reports. A consid that is not a number ("Select") means every consumer of the pincode.
-ALTER TABLE ng_data ADD COLUMN IF NOT EXISTS valve_status varchar(6);
-ALTER TABLE ng_data ADD COLUMN IF NOT EXISTS lith_status varchar(12);
-ALTER TABLE ng_data ADD COLUMN IF NOT EXISTS volt varchar(12);
 
 CREATE TABLE IF NOT EXISTS edi_deduction (
     id serial PRIMARY KEY,

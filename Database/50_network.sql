@@ -1,6 +1,3 @@
-ALTER TABLE consumer ADD COLUMN IF NOT EXISTS lat float8;
-ALTER TABLE consumer ADD COLUMN IF NOT EXISTS lon float8;
-
 DROP FUNCTION IF EXISTS non_reporting_meter CASCADE;
 CREATE FUNCTION non_reporting_meter(distid integer, "from" varchar, "to" varchar)
 RETURNS TABLE("BPNo" varchar, "Name" varchar, "Address" text, "Meter No" varchar, "DevEUI" varchar, "Lat" float8, "Lon" float8,

@@ -16,9 +16,9 @@ BEGIN
     OPEN a FOR SELECT r.gpart AS "BP_No", c.name AS "Name", r.transaction_id AS "Transaction_ID", r.due_amnt AS "Amount",
             r.pay_dt AS "Pay_Date", r.dbdttime AS "Recharge_Time"
         FROM elvevio_rech_det r LEFT JOIN consumer c ON c.bpno = r.gpart
-        WHERE NOT coalesce(r.flag, false) AND r.dbdttime::date = current_date - 1 ORDER BY r.dbdttime;
+        WHERE NOT coalesce(r.flag, false) AND r.type IS DISTINCT FROM 'D' AND r.dbdttime::date = current_date - 1 ORDER BY r.dbdttime;
     RETURN NEXT a;
-    OPEN b FOR SELECT count(*)::int FROM elvevio_rech_det WHERE NOT coalesce(flag, false) AND dbdttime::date = current_date - 1;
+    OPEN b FOR SELECT count(*)::int FROM elvevio_rech_det WHERE NOT coalesce(flag, false) AND type IS DISTINCT FROM 'D' AND dbdttime::date = current_date - 1;
     RETURN NEXT b;
 END $$ LANGUAGE plpgsql;
 

@@ -86,7 +86,7 @@ $$;
 DROP FUNCTION IF EXISTS proc_monitoringdatawithfilter CASCADE;
 CREATE FUNCTION proc_monitoringdatawithfilter(companycode varchar, branchcode varchar, unitcode varchar)
 RETURNS TABLE(empcode varchar, empname varchar, designation varchar, region varchar, timediff text) LANGUAGE sql AS $$
-    SELECT DISTINCT ON (l.fo_emp_code) l.fo_emp_code, l.fo_emp_name, l.designation, l.region, to_char(now() - l.dbdatetime, 'HH24:MI')
+    SELECT DISTINCT ON (l.fo_emp_code) l.fo_emp_code, l.fo_emp_name, l.designation, l.region, to_char(make_interval(secs => extract(epoch FROM now() - l.dbdatetime)), 'HH24:MI')
     FROM hrms_loc_test l JOIN hrms_companymaster c ON c.fk_companyid = l.company
     WHERE c.pk_clientid::text = companycode
       AND (branchcode IN ('0', '-1') OR l.branch = branchcode)

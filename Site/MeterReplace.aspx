@@ -23,7 +23,7 @@
         </ContentTemplate></asp:UpdatePanel>
         <input type="button" value="Replacements" onclick="pm('getReplaceMeterconsumer', {}, 'out3')" />
         <div id="out3"></div>
-        <p>Id <input type="text" id="rid" /></p>
+        <p>Complaint id <input type="text" id="rid" /></p>
         <p>Responder <input type="text" id="txtsolname" runat="server" /></p>
         <p>Reply <textarea id="txtsol" runat="server"></textarea></p>
         <input type="button" value="Reply" onclick="pm('insertdata1', {name: '#txtsolname', sol: '#txtsol', hidden: '#rid'}, 'out4')" />

@@ -11,8 +11,8 @@
             <p>Consumer <asp:DropDownList ID="ddl_cons" runat="server" /></p>
         </ContentTemplate></asp:UpdatePanel>
         <p>Recharge id <input type="text" id="rid" /></p>
-        <p>Due date <input type="text" id="txtduedt" /></p>
-        <p>Payment date <input type="text" id="txtpaydt" /></p>
+        <p>Due date <input type="date" id="txtduedt" /></p>
+        <p>Payment date <input type="date" id="txtpaydt" /></p>
         <p>Payment time <input type="text" id="txttime" runat="server" /></p>
         <p>Transaction id <input type="text" id="txttransid" runat="server" /></p>
         <p>Amount <input type="text" id="txtamt" runat="server" /></p>

@@ -150,7 +150,7 @@ public partial class Testing : System.Web.UI.Page
             {
                 cmd.Parameters.Add("@CompanyCode", SqlDbType.VarChar).Value = COMPANY;
                 cmd.Parameters.Add("@BranchCode", SqlDbType.VarChar).Value = Branch;
-                cmd.Parameters.Add("@UnitCode", SqlDbType.VarChar).Value = UnitCode;
+                cmd.Parameters.Add("@UnitCode ", SqlDbType.VarChar).Value = UnitCode;
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandTimeout = 480;
                 SqlDataAdapter da = new SqlDataAdapter(cmd);

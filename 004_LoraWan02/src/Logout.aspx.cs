@@ -17,7 +17,7 @@ namespace LoraWan_0._2
         {
             Session.Abandon();
             Session.Clear();
-            Response.Redirect("login.aspx");
+            Response.Redirect("Login.aspx");
         }
     }
 }

@@ -12,11 +12,11 @@
 // * Names: create tables, columns and functions with lower-case unquoted names. [Name] and "Name" in T-SQL become
 //   "name"; unbracketed names are folded by PostgreSQL; a dbo. schema prefix is dropped. Result columns are given back
 //   the casing the statement used for the same name (else PostgreSQL's name, e.g. a function's RETURNS TABLE column).
-// * Types: int/bigint/smallint -> integer/bigint/smallint; bit -> boolean; decimal/money -> numeric; datetime ->
-//   timestamp; nvarchar/varchar -> varchar/text; uniqueidentifier -> uuid; varbinary -> bytea; identity -> identity or
+// * Types: int/bigint/smallint -> integer/bigint/smallint; bit -> boolean; decimal -> numeric; datetime ->
+//   timestamp; nvarchar/varchar -> varchar/text; varbinary -> bytea; identity -> identity or
 //   serial (SCOPE_IDENTITY() and @@IDENTITY read lastval()). Results come back as INT/BIGINT/SMALLINT, BIT, FLOAT/REAL,
 //   DECIMAL(38,s), DATETIME (timestamp, timestamptz, date), NVARCHAR(4000) or NVARCHAR(MAX) when longer,
-//   UNIQUEIDENTIFIER, VARBINARY, TIME; anything else as its text. COUNT(...) is cast to integer as in SQL Server.
+//   VARBINARY, TIME; anything else as its text. COUNT(...) is cast to integer as in SQL Server.
 // * Datetimes travel as SQL Server DATETIME (1/300 s). GETDATE()/CURRENT_TIMESTAMP call the compat getdate(), which
 //   rounds to that precision; use it for datetime DEFAULTs, as values with finer precision (now(), localtimestamp)
 //   no longer match when LINQ to SQL sends them back in its optimistic-concurrency WHERE (ChangeConflictException).

@@ -33,7 +33,7 @@ sealed class Session(TcpClient client)
     {
         [typeof(int)] = K.I4, [typeof(long)] = K.I8, [typeof(short)] = K.I2, [typeof(bool)] = K.Bit, [typeof(double)] = K.F8,
         [typeof(float)] = K.F4, [typeof(decimal)] = K.Dec, [typeof(DateTime)] = K.Dt, [typeof(DateOnly)] = K.Dt, [typeof(TimeOnly)] = K.Time,
-        [typeof(Guid)] = K.Guid, [typeof(byte[])] = K.Bin,
+        [typeof(byte[])] = K.Bin,
     };
     static readonly Dictionary<string, int> ErrorNumbers = new()
     {

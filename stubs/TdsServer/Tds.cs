@@ -62,7 +62,7 @@ sealed class PacketStream(Stream s)
 }
 
 /// Kinds of values this server sends to the client (result columns and output parameters).
-enum K { I1, I2, I4, I8, Bit, F4, F8, Dec, Dt, Time, Str, Guid, Bin }
+enum K { I1, I2, I4, I8, Bit, F4, F8, Dec, Dt, Time, Str, Bin }
 
 sealed class Col
 {
@@ -183,7 +183,6 @@ sealed class TdsWriter
             case K.Dec: B(0x6A); B(17); B(c.Prec); B(c.Scale); break;
             case K.Dt: B(0x6F); B(8); break;
             case K.Time: B(0x29); B(7); break;
-            case K.Guid: B(0x24); B(16); break;
             case K.Str: B(0xE7); U16(c.Max ? 0xFFFF : 8000); Bytes(Collation); break;
             case K.Bin: B(0xA5); U16(c.Max ? 0xFFFF : 8000); break;
         }
@@ -234,7 +233,6 @@ sealed class TdsWriter
                     B(5); I32((int)ticks); B((byte)(ticks >> 32));
                     break;
                 }
-            case K.Guid: B(16); Bytes((v is Guid g ? g : Guid.Parse(v.ToString()!)).ToByteArray()); break;
             case K.Str:
             case K.Bin:
                 {
@@ -269,7 +267,7 @@ sealed class TdsReader(byte[] b, int p = 0)
 
     public Param ReadParam()
     {
-        var p = new Param { Name = BVarChar() };
+        var p = new Param { Name = BVarChar().TrimEnd(' ') }; // SQL Server ignores trailing blanks in names
         byte st = U8();
         p.Out = (st & 1) != 0;
         p.Default = (st & 2) != 0;
@@ -280,26 +278,22 @@ sealed class TdsReader(byte[] b, int p = 0)
     void ReadTyped(Param p)
     {
         byte t = U8();
-        int fixedLen = t switch { 0x1F => 0, 0x30 or 0x32 => 1, 0x34 => 2, 0x38 or 0x3A or 0x3B or 0x7A => 4, 0x3C or 0x3D or 0x3E or 0x7F => 8, _ => -1 };
+        int fixedLen = t switch { 0x1F => 0, 0x30 or 0x32 => 1, 0x34 => 2, 0x38 or 0x3A or 0x3B => 4, 0x3D or 0x3E or 0x7F => 8, _ => -1 };
         byte scale = 0, prec = 0;
-        bool plp = false, ansi = false, isLong = false;
+        bool plp = false, ansi = false;
         switch (t)
         {
-            case 0x24 or 0x26 or 0x68 or 0x6D or 0x6E or 0x6F: prec = U8(); break;
+            case 0x26 or 0x68 or 0x6D or 0x6F: prec = U8(); break;
             case 0x6A or 0x6C or 0x37 or 0x3F: U8(); prec = U8(); scale = U8(); break;
-            case 0x29 or 0x2A or 0x2B: scale = U8(); break;
+            case 0x29 or 0x2A: scale = U8(); break;
             case 0x28: case 0x1F: break;
             case 0xA7 or 0xAF or 0xE7 or 0xEF: plp = U16() == 0xFFFF; P += 5; ansi = t is 0xA7 or 0xAF; break;
             case 0xA5 or 0xAD: plp = U16() == 0xFFFF; break;
-            case 0x23 or 0x63: I32(); P += 5; isLong = true; ansi = t == 0x23; break;
-            case 0x22: I32(); isLong = true; break;
-            case 0xF1: if (U8() != 0) { BVarChar(); BVarChar(); Uni(U16()); } plp = true; break;
             default: if (fixedLen < 0) throw new NotSupportedException($"parameter type 0x{t:X2} is not supported"); break;
         }
         byte[] data;
         if (fixedLen >= 0) data = Take(fixedLen);
         else if (plp) data = ReadPlp();
-        else if (isLong) { int n = I32(); data = n < 0 ? null : Take(n); }
         else if (t is 0xA7 or 0xAF or 0xE7 or 0xEF or 0xA5 or 0xAD) { int n = U16(); data = n == 0xFFFF ? null : Take(n); }
         else { int n = U8(); data = n == 0 ? null : Take(n); }
         Decode(p, t, data, prec, scale, ansi);
@@ -317,7 +311,7 @@ sealed class TdsReader(byte[] b, int p = 0)
     {
         var c = p.Meta;
         object v = null;
-        int n = t is 0x26 or 0x6D or 0x6E or 0x6F ? prec : d?.Length ?? 0;
+        int n = t is 0x26 or 0x6D or 0x6F ? prec : d?.Length ?? 0;
         switch (t)
         {
             case 0x30 or 0x32 or 0x34 or 0x38 or 0x7F or 0x26 or 0x68:
@@ -337,10 +331,6 @@ sealed class TdsReader(byte[] b, int p = 0)
                 p.Db = single ? NpgsqlDbType.Real : NpgsqlDbType.Double;
                 if (d != null) v = single ? BitConverter.ToSingle(d) : BitConverter.ToDouble(d);
                 break;
-            case 0x3C or 0x7A or 0x6E:
-                c.Kind = K.Dec; c.Scale = 4; p.Db = NpgsqlDbType.Numeric;
-                if (d != null) v = (n == 4 ? BitConverter.ToInt32(d) : (long)BitConverter.ToInt32(d) << 32 | BitConverter.ToUInt32(d, 4)) / 10000m;
-                break;
             case 0x6A or 0x6C or 0x37 or 0x3F:
                 c.Kind = K.Dec; c.Prec = prec; c.Scale = scale; p.Db = NpgsqlDbType.Numeric;
                 if (d != null)
@@ -356,28 +346,24 @@ sealed class TdsReader(byte[] b, int p = 0)
                     ? new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(d)).AddMinutes(BitConverter.ToUInt16(d, 2))
                     : new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(d)).AddTicks((long)(BitConverter.ToUInt32(d, 4) / 0.3 + 0.5) * 10000);
                 break;
-            case 0x28 or 0x29 or 0x2A or 0x2B:
+            case 0x28 or 0x29 or 0x2A:
                 {
                     c.Kind = t == 0x29 ? K.Time : K.Dt;
-                    p.Db = t switch { 0x28 => NpgsqlDbType.Date, 0x29 => NpgsqlDbType.Time, 0x2B => NpgsqlDbType.TimestampTz, _ => NpgsqlDbType.Timestamp };
+                    p.Db = t switch { 0x28 => NpgsqlDbType.Date, 0x29 => NpgsqlDbType.Time, _ => NpgsqlDbType.Timestamp };
                     if (d == null) break;
-                    int tl = t switch { 0x28 => 0, 0x29 => n, 0x2B => n - 5, _ => n - 3 };
+                    int tl = t switch { 0x28 => 0, 0x29 => n, _ => n - 3 };
                     long time = 0;
                     for (int i = tl - 1; i >= 0; i--) time = time << 8 | d[i];
                     long ticks = time * (long)Math.Pow(10, 7 - scale);
                     if (t == 0x29) { v = new TimeSpan(ticks); break; }
                     long days = d[tl] | d[tl + 1] << 8 | d[tl + 2] << 16;
-                    v = new DateTime(days * TimeSpan.TicksPerDay + ticks, t == 0x2B ? DateTimeKind.Utc : DateTimeKind.Unspecified);
+                    v = new DateTime(days * TimeSpan.TicksPerDay + ticks);
                     break;
                 }
-            case 0x24:
-                c.Kind = K.Guid; p.Db = NpgsqlDbType.Uuid;
-                if (d != null) v = new Guid(d);
-                break;
-            case 0xA5 or 0xAD or 0x22:
+            case 0xA5 or 0xAD:
                 c.Kind = K.Bin; p.Db = NpgsqlDbType.Bytea; v = d;
                 break;
-            default: // character types and xml: untyped, so PostgreSQL infers the type from the context
+            default: // character types: untyped, so PostgreSQL infers the type from the context
                 c.Kind = K.Str; p.Db = NpgsqlDbType.Unknown;
                 if (d != null) v = (ansi ? Ansi.GetString(d) : Encoding.Unicode.GetString(d)).TrimStart('\uFEFF').Replace("\0", ""); // PostgreSQL text holds no NUL
                 break;

@@ -21,17 +21,8 @@ readonly record struct Tok(T K, string S, bool Sp = true)
 static class Tsql
 {
     static readonly StringComparer Ci = StringComparer.OrdinalIgnoreCase;
-    static readonly HashSet<string> Starters = new(Ci) { "SELECT", "INSERT", "UPDATE", "DELETE", "EXEC", "EXECUTE", "SET", "DECLARE", "BEGIN", "COMMIT", "ROLLBACK", "PRINT", "USE", "TRUNCATE", "CREATE", "ALTER", "DROP", "WITH", "MERGE", "RETURN", "SAVE", "IF", "WHILE" };
-    static readonly HashSet<string> Hints = new(Ci) { "NOLOCK", "READUNCOMMITTED", "READCOMMITTED", "UPDLOCK", "HOLDLOCK", "ROWLOCK", "PAGLOCK", "TABLOCK", "TABLOCKX", "READPAST", "XLOCK", "NOWAIT", "SERIALIZABLE", "REPEATABLEREAD" };
-    static readonly Dictionary<string, string> Renames = new(Ci) { ["ISNULL"] = "COALESCE", ["LEN"] = "length", ["NEWID"] = "gen_random_uuid", ["COUNT_BIG"] = "count" };
-    // CONVERT styles -> to_char / to_timestamp patterns
-    static readonly Dictionary<string, string> Styles = new()
-    {
-        ["100"] = "Mon DD YYYY HH12:MIAM", ["101"] = "MM/DD/YYYY", ["102"] = "YYYY.MM.DD", ["103"] = "DD/MM/YYYY", ["104"] = "DD.MM.YYYY",
-        ["105"] = "DD-MM-YYYY", ["106"] = "DD Mon YYYY", ["107"] = "Mon DD, YYYY", ["108"] = "HH24:MI:SS", ["110"] = "MM-DD-YYYY",
-        ["111"] = "YYYY/MM/DD", ["112"] = "YYYYMMDD", ["120"] = "YYYY-MM-DD HH24:MI:SS", ["121"] = "YYYY-MM-DD HH24:MI:SS.MS",
-        ["23"] = "YYYY-MM-DD", ["126"] = "YYYY-MM-DD\"T\"HH24:MI:SS.MS",
-    };
+    static readonly HashSet<string> Starters = new(Ci) { "SELECT", "INSERT", "UPDATE", "DELETE", "EXEC", "EXECUTE", "SET", "DECLARE", "BEGIN", "COMMIT", "ROLLBACK", "PRINT", "USE", "TRUNCATE", "CREATE", "ALTER", "DROP", "WITH", "RETURN", "SAVE", "IF", "WHILE" };
+    static readonly Dictionary<string, string> Renames = new(Ci) { ["ISNULL"] = "COALESCE", ["LEN"] = "length" };
 
     static char At(string s, int i) => i < s.Length ? s[i] : '\0';
     static bool IdChar(char c) => char.IsLetterOrDigit(c) || c is '_' or '#' or '$' or '@';
@@ -133,7 +124,7 @@ static class Tsql
                 {
                     "SELECT" => prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT") || (head is "INSERT" or "WITH") && !sawBody,
                     "EXEC" or "EXECUTE" => head == "INSERT" && !sawBody,
-                    "INSERT" or "UPDATE" or "DELETE" or "MERGE" => head == "WITH" && !sawBody,
+                    "INSERT" or "UPDATE" or "DELETE" => head == "WITH" && !sawBody,
                     "SET" => head == "UPDATE" && !sawSet,
                     "WITH" => !(i + 2 < t.Count && t[i + 1].IsName && (t[i + 2].Is("AS") || t[i + 2].Is("("))),
                     _ => false,
@@ -210,12 +201,7 @@ static class Tsql
             {
                 int j = Close(s, i);
                 if (j < 0) { o.AddRange(s.Skip(i)); break; }
-                var inner = s.GetRange(i + 1, j - i - 1);
-                if (inner.Count > 0 && inner.All(x => x.Is(",") || x.K == T.Word && Hints.Contains(x.S)))
-                {
-                    if (o.Count > 0 && o[^1].Is("WITH")) o.RemoveAt(o.Count - 1); // table hint
-                }
-                else { o.Add(t); o.AddRange(Rw(inner)); o.Add(s[j]); }
+                o.Add(t); o.AddRange(Rw(s.GetRange(i + 1, j - i - 1))); o.Add(s[j]);
                 i = j;
                 continue;
             }
@@ -236,8 +222,6 @@ static class Tsql
                     if (m < 0 || m >= s.Count) { i = k - 1; continue; }
                     limit = m > k + 1 ? Rw(s.GetRange(k + 2, m - k - 2)) : [s[m]];
                     k = m + 1;
-                    if (k < s.Count && s[k].Is("PERCENT")) { limit = null; k++; }
-                    if (k + 1 < s.Count && s[k].Is("WITH") && s[k + 1].Is("TIES")) k += 2;
                 }
                 i = k - 1;
                 continue;
@@ -265,20 +249,8 @@ static class Tsql
     {
         switch (name)
         {
-            case "SYSDATETIME" when a.Count == 0: return Lex("localtimestamp");
-            case "GETUTCDATE" or "SYSUTCDATETIME" when a.Count == 0: return Lex("(now() AT TIME ZONE 'utc')");
             case "SCOPE_IDENTITY" when a.Count == 0: return Lex("CAST(lastval() AS numeric)");
-            case "CONVERT" when a.Count >= 2:
-                {
-                    string type = MapType(a[0]);
-                    var expr = Rw(a[1]);
-                    if (a.Count > 2 && Styles.TryGetValue(Text(a[2]), out var fmt))
-                    {
-                        bool date = type is "timestamp" or "date" or "time";
-                        expr = [.. Lex(date ? "convert_date(" : "to_char("), .. expr, .. Lex(", '" + fmt.Replace("'", "''") + "')")];
-                    }
-                    return Cast(expr, type);
-                }
+            case "CONVERT" when a.Count >= 2: return Cast(Rw(a[1]), MapType(a[0]));
             case "CAST" when a.Count == 1:
                 {
                     var x = a[0];
@@ -300,9 +272,6 @@ static class Tsql
                     }
                     return Cast(call, "integer");
                 }
-            case "DATEADD" or "DATEDIFF" or "DATEPART" or "DATENAME" when a.Count > 0 && a[0].Count == 1 && a[0][0].K == T.Word:
-                a[0] = [new Tok(T.Str, "'" + a[0][0].S.ToLowerInvariant() + "'", false)];
-                return Call(name.ToLowerInvariant(), a);
         }
         return Renames.TryGetValue(name, out var n) ? Call(n, a) : null;
     }
@@ -322,15 +291,11 @@ static class Tsql
             "float" => "float8",
             "real" => "real",
             "decimal" or "numeric" => "numeric" + args,
-            "money" or "smallmoney" => "numeric(19,4)",
             "datetime" or "datetime2" or "smalldatetime" => "timestamp",
             "date" => "date",
             "time" => "time",
-            "datetimeoffset" => "timestamptz",
             "varchar" or "nvarchar" or "char" or "nchar" => max ? "text" : "varchar" + (args == "" ? "(30)" : args),
-            "text" or "ntext" or "xml" => "text",
-            "uniqueidentifier" => "uuid",
-            "varbinary" or "binary" or "image" => "bytea",
+            "varbinary" or "binary" => "bytea",
             "sysname" => "varchar(128)",
             _ => Text(t),
         };

@@ -49,8 +49,7 @@ enum {
     CMD_CREDIT = 0x21, CMD_USERNO = 0x15, CMD_WRITETIME = 0x1A,
     CMD_OPENVALVE = 0x30, CMD_CLOSEVALVE = 0x31,
     CMD_TOTALGAS = 0x40, CMD_BUYNUM = 0x41, CMD_SURPLUS = 0x42,
-    CMD_BATTERY = 0x43, CMD_READTIME = 0x44, CMD_VSTATE = 0x45,
-    CMD_IMCURDATA = 0x46
+    CMD_BATTERY = 0x43, CMD_READTIME = 0x44, CMD_VSTATE = 0x45
 };
 
 static __thread unsigned char g_buf[128];
@@ -192,4 +191,3 @@ SIMPLE(ReadSurplusGas, CMD_SURPLUS)
 SIMPLE(ReadLiBattery,  CMD_BATTERY)
 SIMPLE(ReadTime,       CMD_READTIME)
 SIMPLE(ReadVState,     CMD_VSTATE)
-SIMPLE(Readimcurdata,  CMD_IMCURDATA)   /* declared in 003 WebForm1, never called */

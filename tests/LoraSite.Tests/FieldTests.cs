@@ -84,6 +84,7 @@ namespace LoraSite.Tests
             var client = Db.Scalar("INSERT INTO hrms_companymaster (compcode, fk_companyid) VALUES ($1, $1) RETURNING pk_clientid", code).ToString();
             var branch = Db.Scalar("INSERT INTO hrms_branchmaster (officename, fk_companyid) VALUES ($1, $2) RETURNING officetypeid", "Branch " + code, code).ToString();
             Ping(code, branch, unit, emp);
+            Db.Scalar("UPDATE hrms_loc_test SET dbdatetime = now() - interval '27 hours 5 minutes' WHERE fo_emp_code = $1", emp);
             const string page = "field/Testing.aspx";
             var html = site.Page(page);
             Assert.Contains($"<option value=\"{client}\">{code}</option>", html);
@@ -92,7 +93,8 @@ namespace LoraSite.Tests
             html = site.PostBack(page, html, new() { ["__EVENTTARGET"] = "ddlbranch", ["ddlcompany"] = client, ["ddlbranch"] = branch }).Content.ReadAsStringAsync().Result;
             Assert.Contains($"<option value=\"{unit}\">Unit {emp}</option>", html);
             var row = site.Method(page, "Get_Date", new { COMPANY = client, Branch = branch, UnitCode = unit.ToString() }).Single();
-            Assert.Equal((emp, "Officer " + emp, "FO", "North"), ((string)row["EmpCode"], (string)row["EmpName"], (string)row["Designation"], (string)row["Region"]));
+            Assert.Equal((emp, "Officer " + emp, "FO", "North", "27:05"),
+                ((string)row["EmpCode"], (string)row["EmpName"], (string)row["Designation"], (string)row["Region"], (string)row["TimeDiff"]));
             Assert.Equal(emp + "@fo.example", (string)site.Method(page, "getotherdata", new { EmpCode = emp }).Single()["FO_EMP_EMAIL"]);
         }
 

@@ -23,7 +23,9 @@ namespace LoraSite.Tests
         public void J02_logout_ends_the_session()
         {
             var site = Site.LoggedIn();
-            Assert.EndsWith("/login.aspx", site.Get("Logout.aspx").Headers.Location.ToString());
+            var login = site.Get("Logout.aspx").Headers.Location.ToString();
+            Assert.EndsWith("/Login.aspx", login);
+            Assert.Contains("txt_pwd", site.Page(login));
             Assert.EndsWith("/login.aspx", site.Get("Pendency.aspx").Headers.Location.ToString());
         }
     }

@@ -55,11 +55,12 @@ namespace LoraSite.Tests
             var s = Site.LoggedIn();
             var c = Consumer(s);
             var tid = "T" + c.bpno;
-            Db.Scalar("INSERT INTO elvevio_rech_det (gpart, transaction_id, due_amnt, pay_dt, flag, type, dbdttime) VALUES ($1, $2, '250', $3, false, 'M', now() - interval '1 day')",
-                c.bpno, tid, DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"));
+            Db.Scalar("INSERT INTO elvevio_rech_det (gpart, transaction_id, due_amnt, pay_dt, flag, type, dbdttime) VALUES ($1, $2, '250', $3, false, 'M', now() - interval '1 day')," +
+                " ($1, $2 || 'D', '250', $3, false, 'D', now() - interval '1 day')", c.bpno, tid, DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"));
             var (eml, pdf) = Mailed(s, "OBDAVIO_RechargeStatusMail.aspx");
             Assert.Contains("Subject: Unsuccessful Downlink Status", eml);
             Assert.Contains("(" + tid + ")", pdf);
+            Assert.DoesNotContain("(" + tid + "D)", pdf);
         }
 
         [Fact]

@@ -125,6 +125,7 @@ namespace LoraSite.Tests
             Assert.Equal("EM", (string)s.Method("Consumer.aspx", "Search_getconsdata", new { search = bp })[0]["rfc_type"]);
             Assert.Equal(1, (int)s.Method("Consumer.aspx", "updstatus", new { status = "0", hidden = id.ToString() })[0]["SuccessMsg"]);
             Assert.Equal(false, Db.Scalar("SELECT active FROM consumer WHERE id = $1", id));
+            Assert.Equal(0, (int)s.Method("Consumer.aspx", "updstatus", new { status = "0", hidden = "0" })[0]["SuccessMsg"]);
             Assert.Equal(id, Consumer(s, bp, meter, "Update", id, "Shyam"));
             Assert.Equal("Shyam", (string)s.Method("Consumer.aspx", "Search_getconsdata", new { search = bp })[0]["name"]);
         }
