@@ -108,7 +108,7 @@ public partial class Automailer : System.Web.UI.Page
                     a.Host = "mail.mailer.example";
                     a.Port = 25;
                     a.DeliveryMethod = SmtpDeliveryMethod.Network;
-                    a.Credentials = new System.Net.NetworkCredential("info@mailer.example", "SMTP_PASSWORD");
+                    a.Credentials = new System.Net.NetworkCredential("info@mailer.example", ConfigurationManager.AppSettings["SmtpPassword:mail.mailer.example"]);
 
                     mm.Body = "<html><body>" +
                               "<table width='550' border='0' cellspacing='0' cellpadding='5'>" +

@@ -293,6 +293,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<comp_det> getconsdata()
         {
+            SessionCheck.LoggedIn();
             var res = new loraDataContext();
             List<comp_det> data = new List<comp_det>();
 
@@ -311,9 +312,9 @@ namespace LoraWan_0._2
                     name = Convert.ToString(r.name),
                     bpno = r.bpno,
                     complain = r.descr,
-                    com_time = r.comp_time == null ? "NA" : r.comp_time.Value.ToString("dd/MM/yyyy hh:mm"),
+                    com_time = r.comp_time == null ? "NA" : r.comp_time.Value.ToString("dd/MM/yyyy hh:mm tt"),
                     reply = r.reply_msg,
-                    reply_time = r.reply_time == null ? "NA" : r.reply_time.Value.ToString("dd/MM/yyyy hh:mm"),
+                    reply_time = r.reply_time == null ? "NA" : r.reply_time.Value.ToString("dd/MM/yyyy hh:mm tt"),
                     id = Convert.ToString(r.id)
                 });
             }
@@ -324,6 +325,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<comp_det> getdetails(string id)
         {
+            SessionCheck.LoggedIn();
             var res = new loraDataContext();
             List<comp_det> data = new List<comp_det>();
             int rid = Convert.ToInt32(HttpContext.Current.Session["roleid"].ToString());
@@ -338,9 +340,9 @@ namespace LoraWan_0._2
                     name = Convert.ToString(r.name),
                     bpno = r.bpno,
                     complain = r.descr,
-                    com_time = r.comp_time == null ? "NA" : r.comp_time.Value.ToString("dd/MM/yyyy hh:mm"),
+                    com_time = r.comp_time == null ? "NA" : r.comp_time.Value.ToString("dd/MM/yyyy hh:mm tt"),
                     reply = r.reply_msg,
-                    reply_time = r.reply_time == null ? "NA" : r.reply_time.Value.ToString("dd/MM/yyyy hh:mm"),
+                    reply_time = r.reply_time == null ? "NA" : r.reply_time.Value.ToString("dd/MM/yyyy hh:mm tt"),
                     resp_name = r.responser_name,
                     sender_name = r.sender_name,
                     id = Convert.ToString(r.id)
@@ -352,6 +354,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static int insertdata(string name, string desc, string bpno, string buttontext ,string hidden)
         {
+            SessionCheck.LoggedIn();
        
             var res = new loraDataContext();
             string orgid = HttpContext.Current.Session["orgid"].ToString();
@@ -386,6 +389,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static int insertdata1(string name, string sol, string hidden)
         {
+            SessionCheck.LoggedIn();
             var res = new loraDataContext();
             string orgid = HttpContext.Current.Session["orgid"].ToString();
 

@@ -62,6 +62,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<distdet> getdistdata(string stateid)
         {
+            SessionCheck.LoggedIn();
             loraDataContext obj = new loraDataContext();
             List<distdet> det = new List<distdet>();
             var q = from x in obj.DistricMasters where x.StateId == Convert.ToInt32(stateid) select x;
@@ -79,6 +80,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static int insertdata(string consno, string bpno, string add, string pin, string mno, string name,string email, string state,string dist, string meter,string buttontext,string type,string hidden)
         {
+            SessionCheck.LoggedIn();
             loraDataContext obj = new loraDataContext();
             string orgid;
 
@@ -181,7 +183,9 @@ namespace LoraWan_0._2
             }
             else
             {
+                SessionCheck.OwnConsumer(hidden);
                 var q = (from x in obj.consumers where x.id == consid select x).SingleOrDefault();
+                string oldbpno = q.bpno;
                 q.cons_no = consno;
                 q.bpno = bpno;
                 q.address = add;
@@ -191,7 +195,8 @@ namespace LoraWan_0._2
                 q.email = email;
                 obj.SubmitChanges();
 
-                var q1 = (from x in obj.RFC_Consumers where x.bpno == bpno select x).SingleOrDefault();
+                var q1 = (from x in obj.RFC_Consumers where x.bpno == oldbpno select x).SingleOrDefault();
+                q1.bpno = bpno;
                 q1.rfc_false_em_true_p = Convert.ToInt32(type);
                 obj.SubmitChanges();
 
@@ -279,6 +284,8 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<updateConsumerStatus> updstatus(string status, string hidden)
         {
+            SessionCheck.LoggedIn();
+            SessionCheck.OwnConsumer(hidden);
             loraDataContext obj = new loraDataContext();
             List<updateConsumerStatus> suc = new List<updateConsumerStatus>();
             var q = obj.updateConsumerStatus(Convert.ToInt32(hidden), Convert.ToInt32(status));
@@ -373,6 +380,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<consdet> Search_getconsdata(string search)
         {
+            SessionCheck.LoggedIn();
             SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["loraConnectionString1"].ToString());
             SqlCommand cmd = new SqlCommand();
             cmd = new SqlCommand("consumer_search", con);

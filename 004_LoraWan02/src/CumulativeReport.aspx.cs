@@ -54,6 +54,7 @@ namespace LoraWan_0._2
         [System.Web.Services.WebMethod]
         public static List<restab> getdistdata(string consid, string fromto, string pincode)
         {
+            SessionCheck.LoggedIn();
             string dateFrom = fromto.ToString().Substring(6, 4) + "-" + fromto.ToString().Substring(0, 2) + "-" + fromto.ToString().Substring(3, 2);
 
             loraDataContext ld = new loraDataContext();

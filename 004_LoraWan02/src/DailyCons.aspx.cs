@@ -60,6 +60,8 @@ namespace LoraWan_0._2
         [System.Web.Services.WebMethod]
         public static List<restab> getresdata(string consid, string fromto)
         {
+            SessionCheck.LoggedIn();
+            SessionCheck.OwnConsumer(consid);
             string[] str = fromto.Split('-');
             string fromdate = str[0].ToString();
             string todate = str[1].ToString();

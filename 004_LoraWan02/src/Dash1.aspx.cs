@@ -52,6 +52,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<userdet> getdashdata(string distid)
         {
+            SessionCheck.LoggedIn();
             System.Data.SqlClient.SqlConnection conct = new System.Data.SqlClient.SqlConnection(ConfigurationManager.ConnectionStrings["loraConnectionString1"].ToString());
             SqlCommand cmd1 = new SqlCommand();
             cmd1 = new SqlCommand("getalldata1", conct);
@@ -86,6 +87,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<userdet> getdashdata_search(string distid, string search)
         {
+            SessionCheck.LoggedIn();
             System.Data.SqlClient.SqlConnection conct = new System.Data.SqlClient.SqlConnection(ConfigurationManager.ConnectionStrings["loraConnectionString1"].ToString());
             SqlCommand cmd1 = new SqlCommand();
             cmd1 = new SqlCommand("getalldata1_search", conct);
@@ -119,6 +121,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<userdet> getAreaNetworkDashData(string pincode)
         {
+            SessionCheck.LoggedIn();
             System.Data.SqlClient.SqlConnection conct = new System.Data.SqlClient.SqlConnection(ConfigurationManager.ConnectionStrings["loraConnectionString1"].ToString());
             SqlCommand cmd1 = new SqlCommand();
             cmd1 = new SqlCommand("getAreaNetworkDashData", conct);
@@ -152,6 +155,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static ArrayList getnglist(string distid)
         {
+            SessionCheck.LoggedIn();
             System.Data.SqlClient.SqlConnection conct = new System.Data.SqlClient.SqlConnection(ConfigurationManager.ConnectionStrings["loraConnectionString1"].ToString());
             SqlCommand cmd1 = new SqlCommand();
             cmd1 = new SqlCommand("obdavio_ng_lmonth", conct);
@@ -194,6 +198,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<userdet> getsitorydetails(string devui, string fromto)
         {
+            SessionCheck.LoggedIn();
             string[] fcnt;
             fcnt = fromto.Split('-');
             string fcntfrom;
@@ -223,6 +228,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<userdet> GetCordinate(string distid)
         {
+            SessionCheck.LoggedIn();
             loraDataContext db = new loraDataContext();
             List<userdet> objfd = new List<userdet>();
             int roleid = Convert.ToInt32(HttpContext.Current.Session["roleid"].ToString());
@@ -257,6 +263,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<userdet> GetCordinateSearch(string search)
         {
+            SessionCheck.LoggedIn();
             loraDataContext db = new loraDataContext();
 
             List<userdet> objfd = new List<userdet>();

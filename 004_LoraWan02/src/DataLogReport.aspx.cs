@@ -61,7 +61,7 @@ namespace LoraWan_0._2
                 {
                     var qry = (from xz in l.consumers
                                join yz in l.meter_masters on xz.meterid equals yz.id
-                               where xz.orgid == Session["orgid"].ToString()
+                               where xz.orgid == (string)Session["orgid"]
                                select new
                                {
                                    id = xz.id,
@@ -81,6 +81,8 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<restab> getdistdata(string consid, string fromto)
         {
+            SessionCheck.LoggedIn();
+            SessionCheck.OwnConsumer(consid);
             string[] rdata = fromto.Split('-');
             string fromdt = rdata[0].ToString();
             string todt = rdata[1].ToString();

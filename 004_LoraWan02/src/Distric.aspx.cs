@@ -50,6 +50,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<distdet> getdistdata()
         {
+            SessionCheck.LoggedIn();
             loraDataContext ctx = new loraDataContext();
             List<distdet> data = new List<distdet>();
             var a = (from x in ctx.states
@@ -75,6 +76,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<distdet> getdistdetail(string distid)
         {
+            SessionCheck.LoggedIn();
             loraDataContext ctx = new loraDataContext();
             List<distdet> data = new List<distdet>();
             var a = from x in ctx.DistricMasters
@@ -95,9 +97,10 @@ namespace LoraWan_0._2
         [WebMethod]
         public static int insertdata(string state, string distric, string buttontext, string hidden)
         {
+            SessionCheck.LoggedIn();
             loraDataContext ctx = new loraDataContext();
             var chk = ctx.DistricMasters.Where(x => x.Distric_Name == distric);
-            if (chk.Any())
+            if (chk.ToList().Any(x => buttontext == "Save" || x.Id != Convert.ToInt32(hidden)))
             {
                 return 0;
             }

@@ -43,6 +43,8 @@ namespace LoraWan_0._2
         [System.Web.Services.WebMethod]
         public static List<restab> getedidata(string consid, string fromto)
         {   
+            SessionCheck.LoggedIn();
+            SessionCheck.OwnConsumer(consid);
 
             string[] dates = fromto.Split('-');
             string dateFrom = dates[0].ToString();
@@ -57,7 +59,7 @@ namespace LoraWan_0._2
             {
                 restab.Add(new restab()
                 {
-                    name = r.name.ToString().ToUpper(),
+                    name = Convert.ToString(r.name).ToUpper(),
                     bpno = r.bpno,
                     bef = r.BEFORE_DEDUCT_READ,
                     aft = r.AFTER_DEDUCT_READ,

@@ -78,6 +78,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<restab> getdistdata(string consid, string fromto,string pincode)
         {
+            SessionCheck.LoggedIn();
             string frmdt = fromto.ToString().Substring(6, 4) + "-" + fromto.ToString().Substring(0, 2) + "-" + fromto.ToString().Substring(3, 2);
 
             loraDataContext context = new loraDataContext();

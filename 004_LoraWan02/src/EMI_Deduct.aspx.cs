@@ -83,6 +83,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static ArrayList getdistdata(string consid, string pincode,string fromto)
         {
+            SessionCheck.LoggedIn();
             DataTable latest = new DataTable();
             DataTable cnter = new DataTable();
             string[] cumparts = fromto.Split('-');

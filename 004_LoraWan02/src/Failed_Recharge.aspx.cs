@@ -26,6 +26,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static int updstatus(string status, string hidden)
         {
+            SessionCheck.LoggedIn();
             loraDataContext db;
             db = new loraDataContext();
             if (status != "Pending")
@@ -61,6 +62,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<consdet> getconsdata()
         {
+            SessionCheck.LoggedIn();
             loraDataContext db;
             db = new loraDataContext();
             List<consdet> lst = new List<consdet>();

@@ -70,6 +70,7 @@ namespace LoraWan_0._2
             // read string from stream data
             StreamReader reader = new StreamReader(dataStream);
             string strResponse = reader.ReadToEnd();
+            resp.Close();
             string s = strResponse;
             dynamic dynObj = JsonConvert.DeserializeObject(s);
             string resp_tot_rec = Convert.ToString(dynObj["Total_Record"]).Replace("String ", "");

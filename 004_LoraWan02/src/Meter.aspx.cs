@@ -47,6 +47,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static int insertdata(string DevUI, string serial, short type, string buttontext, string hidden)
         {
+            SessionCheck.LoggedIn();
             loraDataContext l = new loraDataContext();
             meter_master mm;
 
@@ -79,6 +80,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<meterdet> getmeterdata()
         {
+            SessionCheck.LoggedIn();
             loraDataContext l = new loraDataContext();
             List<meterdet> md = new List<meterdet>();
 
@@ -177,6 +179,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static int deletemeter(string hidden)
         {
+            SessionCheck.LoggedIn();
             loraDataContext l = new loraDataContext();
 
             meter_master mmd = l.meter_masters.FirstOrDefault(y => y.id == Convert.ToInt32(hidden));
@@ -189,6 +192,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<griddet> getmeterdetail(string deveui)
         {
+            SessionCheck.LoggedIn();
             loraDataContext l = new loraDataContext();
             List<griddet> mdl = new List<griddet>();
             var pdata = l.getmeterdetail(deveui).ToList();
@@ -205,6 +209,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<meterdet> Search_getmeterdata(string search)
         {
+            SessionCheck.LoggedIn();
             loraDataContext l = new loraDataContext();
             List<meterdet> md = new List<meterdet>();
 

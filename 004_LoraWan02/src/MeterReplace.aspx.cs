@@ -326,6 +326,7 @@ namespace LoraWan_0._2
         [System.Web.Services.WebMethod]
         public static List<Meter> OldMeterDetailForReplace(string bpno)
         {
+            SessionCheck.LoggedIn();
             DataTable dt = new DataTable();
             loraDataContext l = new loraDataContext();
             
@@ -404,6 +405,7 @@ namespace LoraWan_0._2
         [System.Web.Services.WebMethod]
         public static List<comp_det> getReplaceMeterconsumer()
         {
+            SessionCheck.LoggedIn();
             loraDataContext l = new loraDataContext();
             List<comp_det> lst = new List<comp_det>();
             int roleid=Convert.ToInt32(HttpContext.Current.Session["roleid"].ToString());
@@ -442,6 +444,7 @@ namespace LoraWan_0._2
         [System.Web.Services.WebMethod]
         public static int insertdata(string bpno, string oldmeter, string oldindex, string newmeter, string newindex, string fromto, string remain_gas, string reason)
         {
+            SessionCheck.LoggedIn();
             loraDataContext l = new loraDataContext();
             string istermuser = HttpContext.Current.Session["orgid"].ToString();
             MeterReplace mr = new MeterReplace();
@@ -467,6 +470,7 @@ namespace LoraWan_0._2
         [System.Web.Services.WebMethod]
         public static int insertdata1( string name, string sol,string hidden)
         {
+            SessionCheck.LoggedIn();
             loraDataContext l = new loraDataContext();
             string istermuser = HttpContext.Current.Session["orgid"].ToString();
             var complaint = l.comp_resps.Where(x => x.comp_id ==Convert.ToInt32(hidden));

@@ -35,6 +35,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<getmeterCOUNT> getmeter_COUNT(string distid, string fromto)
         {
+            SessionCheck.LoggedIn();
             string from = fromto + " 00:00";
             string to = fromto + " 23:59";
             loraDataContext l1 = new loraDataContext();

@@ -124,7 +124,7 @@ namespace LoraWan_0._2
                             smtp.Host = "mail.mailhost.example";
                             smtp.Port = 25;
                             smtp.DeliveryMethod = SmtpDeliveryMethod.Network;
-                            smtp.Credentials = new System.Net.NetworkCredential("info@mailhost.example", "SMTP_PASSWORD");
+                            smtp.Credentials = new System.Net.NetworkCredential("info@mailhost.example", ConfigurationManager.AppSettings["SmtpPassword:mail.mailhost.example"]);
                             mm.Body = "<html><body><table width='550' border='0' cellspacing='0' cellpadding='5'><tr><td>Dear Sir,<br><br><b>Greetings of the Day !</b><br><br> This is an Automated Mail.<br>LoRAWan Non Reporting Report For details, find attached file.</td></table></body></html>";
                             mm.Attachments.Add(new System.Net.Mail.Attachment(new MemoryStream(bytes), "LoRAWan Non Reporting Report  (" + Convert.ToDateTime(ReceiptDate).ToString("dd/MM/yyy") + ").pdf"));
                             smtp.Send(mm);

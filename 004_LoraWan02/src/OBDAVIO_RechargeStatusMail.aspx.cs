@@ -128,7 +128,7 @@ namespace LoraWan_0._2
                         smc.Host = "smtp.mailer.example";
                         smc.Port = 25;
                         smc.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;
-                        smc.Credentials = new System.Net.NetworkCredential("info@mailer.example", "<smtp-password>");
+                        smc.Credentials = new System.Net.NetworkCredential("info@mailer.example", ConfigurationManager.AppSettings["SmtpPassword:smtp.mailer.example"]);
                         mm.Body = "<html><body><table width='550' border='0' cellspacing='0' cellpadding='5'><tr><td>Dear Sir,<br><br><b>Greetings of the Day !</b><br><br> This is an Automated Mail.<br> <b>" + dt1.Rows[0][0].ToString() + "</b> Unsuccessful Recharge For details, find attached file.</td></table></body></html>";
                         mm.Attachments.Add(new Attachment(new MemoryStream(bytes), "Unsuccessful Recharge Report  (" + Convert.ToDateTime(cur_date).ToString("dd/MM/yyy") + ").pdf"));
                         smc.Send(mm);

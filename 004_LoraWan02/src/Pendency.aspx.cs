@@ -37,6 +37,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<det> getdata()
         {
+            SessionCheck.LoggedIn();
             loraDataContext obj = new loraDataContext();
             List<det> lst = new List<det>();
             var dt = obj.pendencies.Select(x => x).OrderByDescending(x => x.dbdatetime);
@@ -59,6 +60,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static int insertdata(string al,string comp,string rem,string buttontext)
         {
+            SessionCheck.LoggedIn();
             loraDataContext dc = new loraDataContext();          
             int PreviousPending=0;
             int total=0;

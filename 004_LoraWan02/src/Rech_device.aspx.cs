@@ -50,6 +50,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static int DeleteRec(string id)
         {
+            SessionCheck.LoggedIn();
             loraDataContext db;
             db = new loraDataContext();
             var ins = db.ELVEVIO_Rech_Dets.Where(o => o.id == Convert.ToInt32(id)).FirstOrDefault();
@@ -62,6 +63,7 @@ namespace LoraWan_0._2
 
         public static int updstatus(string status, string hidden)
         {
+            SessionCheck.LoggedIn();
             loraDataContext db;
             db = new loraDataContext();
             var exists = db.ELVEVIO_Rech_Dets.Where(x => x.id == Convert.ToInt32(hidden) && x.flag == Convert.ToBoolean(status)).Any();
@@ -110,6 +112,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<consdet> getconsdata()
         {
+            SessionCheck.LoggedIn();
             loraDataContext db;
             db = new loraDataContext();
             List<consdet> lst = new List<consdet>();
@@ -142,10 +145,11 @@ namespace LoraWan_0._2
 
         public static int insertdata(string bpno, string duedt, string time, string trbsid, string paydt, string amt, string buttontext, string hidden)
         {
+            SessionCheck.LoggedIn();
 
             loraDataContext db;
             db = new loraDataContext();
-            string o = System.Web.HttpContext.Current.Session["orgid"].ToString();
+            string o = Convert.ToString(System.Web.HttpContext.Current.Session["orgid"]);
 
             DateTime payment_date = Convert.ToDateTime(paydt);
             if (payment_date > DateTime.Now)

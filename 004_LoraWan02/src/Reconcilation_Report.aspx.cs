@@ -68,6 +68,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<ddldata> getconsumerdata(string pincode)
         {
+            SessionCheck.LoggedIn();
             loraDataContext l1 = new loraDataContext();
             List<ddldata> validateresult = new List<ddldata>();
             if (HttpContext.Current.Session["orgid"] != null)
@@ -99,6 +100,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<ddldata> getareadata(string distid)
         {
+            SessionCheck.LoggedIn();
             loraDataContext l1 = new loraDataContext();
             List<ddldata> validateresult = new List<ddldata>();
 
@@ -113,6 +115,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<ddldata> getdistrictdata(string stateid)
         {
+            SessionCheck.LoggedIn();
             loraDataContext l1 = new loraDataContext();
             List<ddldata> validateresult = new List<ddldata>();
             var consumerdata = (from x in l1.DistricMasters where x.StateId == Convert.ToInt32(stateid) orderby x.Distric_Name select x);
@@ -126,6 +129,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<ddldata> getstatedata()
         {
+            SessionCheck.LoggedIn();
             loraDataContext l1 = new loraDataContext();
             List<ddldata> validateresult = new List<ddldata>();
             var consumerdata = (from x in l1.states select x).OrderBy(x => x.state_name);
@@ -139,6 +143,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<edidet> getdistdata(string consid,string pincode, string fromto)
         {
+            SessionCheck.LoggedIn();
 
             string[] chars = fromto.Split('-');
             string from = chars[0].ToString();

@@ -22,6 +22,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<statedet> getstatedata()
         {
+            SessionCheck.LoggedIn();
             loraDataContext l = new loraDataContext();
             List<statedet> sd = new List<statedet>();
 
@@ -40,6 +41,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<statedet> getStatedetail(string stateid)
         {
+            SessionCheck.LoggedIn();
             loraDataContext l = new loraDataContext();
             List<statedet> sd = new List<statedet>();
 
@@ -54,6 +56,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static int insertdata(string state, string buttontext, string hidden)
         {
+            SessionCheck.LoggedIn();
             loraDataContext l = new loraDataContext();
 
             var query1 = l.states.Where(x => x.state_name == state);

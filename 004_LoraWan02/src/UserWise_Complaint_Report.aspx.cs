@@ -34,6 +34,7 @@ namespace LoraWan_0._2
         [System.Web.Services.WebMethod]
         public static List<getmeterCOUNT> getmeter_COUNT(string usrid, string fromto)
         {
+            SessionCheck.LoggedIn();
             loraDataContext ld = new loraDataContext();
             string[] dates = fromto.Split('-');
 

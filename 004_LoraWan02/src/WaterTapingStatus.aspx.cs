@@ -55,6 +55,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<consumer> fetchConsumerForWatertaping()
         {
+            SessionCheck.LoggedIn();
             loraDataContext odcclinq = new loraDataContext();
             List<consumer> lst = new List<consumer>();
             var data = odcclinq.fetchConsumerForWatertaping();
@@ -73,6 +74,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<watertapingstatus> waterstatus(string bpno, string status)
         {
+            SessionCheck.LoggedIn();
             loraDataContext odcclinq = new loraDataContext();
             List<watertapingstatus> lst = new List<watertapingstatus>();
             var data = odcclinq.InsWaterTapingStatus(bpno, Convert.ToInt32(status));

@@ -113,7 +113,7 @@ namespace LoraWan_0._2
                                 smtp.Host = "mail.company.example";
                                 smtp.Port = 25;
                                 smtp.DeliveryMethod = SmtpDeliveryMethod.Network;
-                                smtp.Credentials = new NetworkCredential("reports@company.example", "SMTP_PASSWORD_PLACEHOLDER");
+                                smtp.Credentials = new NetworkCredential("reports@company.example", ConfigurationManager.AppSettings["SmtpPassword:mail.company.example"]);
                                 mm.Body = "<html><body>" +
                                                        "<table width='550' border='0' cellspacing='0' cellpadding='5'>" +
                                                       "<tr>" +
@@ -127,7 +127,7 @@ namespace LoraWan_0._2
                             }
                         }
                     }
-                    catch { }
+                    catch { throw; }
                 }
             }
         }

@@ -66,6 +66,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<ddldata> getconsumerdata(string pincode)
         {
+            SessionCheck.LoggedIn();
             loraDataContext l = new loraDataContext();
             List<ddldata> ddl = new List<ddldata>();
             if (HttpContext.Current.Session["orgid"] != null)
@@ -106,6 +107,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<ddldata> getareadata(string distid)
         {
+            SessionCheck.LoggedIn();
             loraDataContext l = new loraDataContext();
             List<ddldata> ddl = new List<ddldata>();
 
@@ -123,6 +125,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<ddldata> getdistrictdata(string stateid)
         {
+            SessionCheck.LoggedIn();
             loraDataContext l = new loraDataContext();
             List<ddldata> ddl = new List<ddldata>();
 
@@ -138,6 +141,7 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<ddldata> getstatedata()
         {
+            SessionCheck.LoggedIn();
             loraDataContext l = new loraDataContext();
             List<ddldata> ddl = new List<ddldata>();
 
@@ -166,6 +170,8 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<restab> getdistdata(string consid, string fromto)
         {
+            SessionCheck.LoggedIn();
+            SessionCheck.OwnConsumer(consid);
             string[] strarr = fromto.Split('-');
             string fromdate = strarr[0].ToString();
             string todate = strarr[1].ToString();
@@ -177,7 +183,7 @@ namespace LoraWan_0._2
             var queryitem = l.edireport(Convert.ToInt32(consid), fromdate, todate).ToList();
             foreach (var item in queryitem.ToList())
             {
-                rtab.Add(new restab { name = item.name.ToString().ToUpper(), bpno = item.bpno, bef = item.BEFORE_DEDUCT_READ, aft = item.AFTER_DEDUCT_READ, ded = Convert.ToString(item.deduct_read), perday = item.per_day_amnt.ToString(), dttm = item.dttime == null ? "NA" : item.dttime.Value.ToString("dd/MM/yyyy hh:mm tt") });
+                rtab.Add(new restab { name = Convert.ToString(item.name).ToUpper(), bpno = item.bpno, bef = item.BEFORE_DEDUCT_READ, aft = item.AFTER_DEDUCT_READ, ded = Convert.ToString(item.deduct_read), perday = item.per_day_amnt.ToString(), dttm = item.dttime == null ? "NA" : item.dttime.Value.ToString("dd/MM/yyyy hh:mm tt") });
             }
             return rtab;
         }

@@ -91,6 +91,8 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<restab> getdistdata(string consid, string fromto)
         {
+            SessionCheck.LoggedIn();
+            SessionCheck.OwnConsumer(consid);
 
             string[] data = fromto.Split('-');
             string dfrom = data[0].ToString();
@@ -126,6 +128,8 @@ namespace LoraWan_0._2
         [WebMethod]
         public static List<restab> getdowndata(string consid, string fromto)
         {
+            SessionCheck.LoggedIn();
+            SessionCheck.OwnConsumer(consid);
 
             string[] data = fromto.Split('-');
             string dfrom = data[0].ToString();

@@ -20,6 +20,17 @@ namespace LoraSite.Tests
         }
 
         [Fact]
+        public void J01_page_methods_refuse_a_visitor_without_a_session()
+        {
+            var site = new Site();
+            site.Refused("Login required", "State.aspx", "insertdata", new { state = "S" + Guid.NewGuid().ToString("N"), buttontext = "Save", hidden = "0" });
+            site.Refused("Login required", "Meter.aspx", "deletemeter", new { hidden = "1" });
+            site.Refused("Login required", "Rech_device.aspx", "DeleteRec", new { id = "1" });
+            site.Refused("Login required", "Dash1.aspx", "getdashdata", new { distid = "1" });
+            site.Refused("Login required", "Pendency.aspx", "getdata");
+        }
+
+        [Fact]
         public void J02_logout_ends_the_session()
         {
             var site = Site.LoggedIn();

@@ -51,6 +51,9 @@ namespace LoraSite.Tests
             Assert.Equal(id, (int)s.Method("Distric.aspx", "insertdata", new { state = state.ToString(), distric = name, buttontext = "Update", hidden = id.ToString() }));
             Assert.Equal(st, (string)Row(s.Method("Distric.aspx", "getdistdata"), "districname", name)["statename"]);
             Assert.Equal(name, (string)s.Method("Distric.aspx", "getdistdetail", new { distid = id.ToString() })[0]["districname"]);
+            var st2 = U("St");
+            Assert.Equal(id, (int)s.Method("Distric.aspx", "insertdata", new { state = State(s, st2).ToString(), distric = name, buttontext = "Update", hidden = id.ToString() }));
+            Assert.Equal(st2, (string)Row(s.Method("Distric.aspx", "getdistdata"), "districname", name)["statename"]);
         }
 
         [Fact]
@@ -126,8 +129,23 @@ namespace LoraSite.Tests
             Assert.Equal(1, (int)s.Method("Consumer.aspx", "updstatus", new { status = "0", hidden = id.ToString() })[0]["SuccessMsg"]);
             Assert.Equal(false, Db.Scalar("SELECT active FROM consumer WHERE id = $1", id));
             Assert.Equal(0, (int)s.Method("Consumer.aspx", "updstatus", new { status = "0", hidden = "0" })[0]["SuccessMsg"]);
-            Assert.Equal(id, Consumer(s, bp, meter, "Update", id, "Shyam"));
-            Assert.Equal("Shyam", (string)s.Method("Consumer.aspx", "Search_getconsdata", new { search = bp })[0]["name"]);
+            var bp2 = U("BP");
+            Assert.Equal(id, Consumer(s, bp2, meter, "Update", id, "Shyam"));
+            Assert.Equal("Shyam", (string)s.Method("Consumer.aspx", "Search_getconsdata", new { search = bp2 })[0]["name"]);
+            Assert.Equal(1L, Db.Scalar("SELECT count(*) FROM rfc_consumer WHERE bpno = $1", bp2));
+        }
+
+        [Fact]
+        public void J06_a_consumer_of_another_organisation_is_refused()
+        {
+            var admin = Site.LoggedIn();
+            var owner = Site.LoggedIn(2, U("O"));
+            var other = Site.LoggedIn(2, U("O"));
+            var id = Consumer(owner, U("BP"), Meter(admin, U("DEV"))).ToString();
+            other.Refused("Consumer of another organisation", "Consumer.aspx", "updstatus", new { status = "0", hidden = id });
+            other.Refused("Consumer of another organisation", "updownreport.aspx", "getdistdata", new { consid = id, fromto = "01/01/2020-01/01/2030" });
+            Assert.Equal(1, (int)owner.Method("Consumer.aspx", "updstatus", new { status = "0", hidden = id })[0]["SuccessMsg"]);
+            Assert.Equal(1, (int)admin.Method("Consumer.aspx", "updstatus", new { status = "1", hidden = id })[0]["SuccessMsg"]);
         }
 
         [Fact]

@@ -47,11 +47,21 @@ namespace LoraSite.Tests
         /// <summary>Calls a [WebMethod] of a page as its script does and answers the "d" of the reply.</summary>
         public JToken Method(string page, string method, object args = null)
         {
-            var body = new StringContent(JsonConvert.SerializeObject(args ?? new { }), Encoding.UTF8, "application/json");
-            var r = http.PostAsync(page + "/" + method, body).Result;
+            var r = Call(page, method, args);
             var text = r.Content.ReadAsStringAsync().Result;
             Assert.True(r.IsSuccessStatusCode, page + "/" + method + ": " + text);
             return JObject.Parse(text)["d"];
+        }
+
+        public HttpResponseMessage Call(string page, string method, object args = null) =>
+            http.PostAsync(page + "/" + method, new StringContent(JsonConvert.SerializeObject(args ?? new { }), Encoding.UTF8, "application/json")).Result;
+
+        /// <summary>Asserts that a page method call is refused with the given message.</summary>
+        public void Refused(string message, string page, string method, object args = null)
+        {
+            var r = Call(page, method, args);
+            Assert.False(r.IsSuccessStatusCode);
+            Assert.Contains(message, r.Content.ReadAsStringAsync().Result);
         }
 
         /// <summary>Adds a user as the README says and logs in as that user; answers the session.</summary>
