@@ -82,6 +82,7 @@ public partial class Login : System.Web.UI.Page
             {
                 lblerror.Text = "Incorrect login details";
             }
+            con.Close();
 
         }
         catch (System.Exception ex)

@@ -65,7 +65,7 @@ public partial class Register : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-
+            throw;
         }
         finally
         {

@@ -49,7 +49,7 @@ public partial class Testing : System.Web.UI.Page
         this.ddlcompany.DataTextField = "compcode";
         this.ddlcompany.DataSource = oDt;
         this.ddlcompany.DataBind();
-        this.ddlcompany.Items.Insert(0, "SELECT");
+        this.ddlcompany.Items.Insert(0, new ListItem("SELECT", "0"));
     }
 
     protected void ddlcompany_SelectedIndexChanged(object sender, EventArgs e)
@@ -68,7 +68,7 @@ public partial class Testing : System.Web.UI.Page
                 dt.Load(sqlReader);
             }
         }
-        strCmpName = dt.Rows[0]["fk_Companyid"].ToString();
+        strCmpName = dt.Rows.Count > 0 ? dt.Rows[0]["fk_Companyid"].ToString() : string.Empty;
         ViewState["CompanyCode"] = strCmpName;
         Set_ddlbranch(strCmpName);
     }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -45,6 +46,7 @@ namespace LoraSite.Tests
             Assert.Contains("Tokenno", site.Page("field/Register.aspx"));
             Assert.Equal("1", (string)Register(site, token));
             Assert.Equal("0", (string)Register(site, token));
+            site.Refused("too long", "field/Register.aspx", "insupregistration", new { Id = 0, Tokenno = token.PadRight(51, 'T'), Name = "Officer", password = "pw", imei = "3567" });
         }
 
         [Fact]
@@ -90,6 +92,9 @@ namespace LoraSite.Tests
             Assert.Contains($"<option value=\"{client}\">{code}</option>", html);
             html = site.PostBack(page, html, new() { ["__EVENTTARGET"] = "ddlcompany", ["ddlcompany"] = client }).Content.ReadAsStringAsync().Result;
             Assert.Contains($"<option value=\"{branch}\">Branch {code}</option>", html);
+            var none = site.PostBack(page, html, new() { ["__EVENTTARGET"] = "ddlcompany", ["ddlcompany"] = Regex.Match(html, "value=\"([^\"]*)\">SELECT<").Groups[1].Value });
+            Assert.True(none.IsSuccessStatusCode);
+            Assert.DoesNotContain("Branch " + code, none.Content.ReadAsStringAsync().Result);
             html = site.PostBack(page, html, new() { ["__EVENTTARGET"] = "ddlbranch", ["ddlcompany"] = client, ["ddlbranch"] = branch }).Content.ReadAsStringAsync().Result;
             Assert.Contains($"<option value=\"{unit}\">Unit {emp}</option>", html);
             var row = site.Method(page, "Get_Date", new { COMPANY = client, Branch = branch, UnitCode = unit.ToString() }).Single();
