@@ -56,8 +56,7 @@ public class GeneralUtility
     }
     public DataTable GetDataTable(string strSql)
     {
-        // On any exception the caller gets whatever oDt last held. On a first call that fails,
-        // this is null.
+        // An exception closes the connection and reaches the caller.
         try
         {
             OpenConnection();
@@ -69,7 +68,10 @@ public class GeneralUtility
             CloseConnection();
         }
         catch
-        { }
+        {
+            CloseConnection();
+            throw;
+        }
        return oDt;
 
     }
@@ -80,10 +82,9 @@ public class GeneralUtility
         oCom.CommandType = System.Data.CommandType.Text;
         oCom.Connection = oCon;
         oCom.CommandText = strSql;
-        // The reader is returned after CloseConnection has run on its connection.
+        // Closing the returned reader closes its connection.
         oCom.CommandTimeout = 200000;
-        oDr = oCom.ExecuteReader();
-        CloseConnection();
+        oDr = oCom.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
         return oDr;
 
     }

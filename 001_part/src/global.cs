@@ -83,9 +83,8 @@ public class global
         oCom.Connection = oCon;
         oCom.CommandText = strSql;
         oCom.CommandTimeout = 200000;
-        // CloseConnection runs before the returned reader is read.
-        oDr = oCom.ExecuteReader();
-        CloseConnection();
+        // Closing the returned reader closes its connection.
+        oDr = oCom.ExecuteReader(CommandBehavior.CloseConnection);
         return oDr;
 
     }

@@ -115,6 +115,7 @@ namespace LoraSite.Tests
             p.WaitForExit();
             Assert.Equal(string.Join("\n", "global.ExecuteQuery insert: 1", "global.IsExist: True", "global.GetDataTable: Example",
                 "global.GetDataSet: 1 table, 1 row", "GeneralUtility.ExecuteQuery update: 1", "GeneralUtility.GetDataTable: Changed",
+                "global.GetdataReader: Changed", "GeneralUtility.GetdataReader: Changed", "GeneralUtility.GetDataTable bad query: SqlException",
                 "GeneralUtility.GetDataSet: pw", "global.ExecuteQuery delete: 1", "global.IsExist: False", ""), output);
         }
     }
