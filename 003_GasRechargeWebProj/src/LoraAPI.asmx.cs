@@ -32,6 +32,7 @@ namespace GasRechargeWebProj
                 byte[] yy = new byte[1023];
 
                 IntPtr st_temp1 = Marshal.StringToHGlobalAnsi(str_value); //动态申请非托管内存
+                IntPtr allocated = st_temp1;
 
                 int outlen = 0;
                 CreditPTC(TB_MeterNO, TB_UserNo, TB_BuyNum, TB_buyGas, TB_Runkey, TB_S, 1, ref st_temp1, out outlen);
@@ -45,10 +46,12 @@ namespace GasRechargeWebProj
                     re.Append(yyy[ij].ToString("X2") + " ");
                     ij = ij + 1;
                 }
+                Marshal.FreeHGlobal(allocated);
 
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return "lorawan: " + re.ToString();

@@ -30,6 +30,7 @@ namespace GasRechargeWebProj
             byte[] yy = new byte[1024];
 
             IntPtr st_temp1 = Marshal.StringToHGlobalAnsi(str_value); //动态申请非托管内存
+            IntPtr allocated = st_temp1;
 
             int outlen = 0;
 
@@ -55,6 +56,7 @@ namespace GasRechargeWebProj
                 ////////////////////读取LoRaWAN返回值
                 CreditPTC(TB_MeterNO.Text.ToString().Trim(), TB_UserNo.Text.ToString().Trim(), int.Parse(TB_BuyNum.Text.ToString()), int.Parse(TB_buyGas.Text.ToString()), TB_Runkey.Text.ToString(), int.Parse(TB_S.Text.ToString()), 1, ref st_temp1, out outlen);
                 stringBuilder = new StringBuilder();
+                yyy = new byte[outlen];
                 int il = 0;
                 while (il < outlen) //读取并打印数据
                 {
@@ -66,6 +68,11 @@ namespace GasRechargeWebProj
             }
             catch (Exception ex)
             {
+                TB_Show.Text = ex.Message;
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(allocated);
             }
         }
     }

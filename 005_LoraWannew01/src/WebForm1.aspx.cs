@@ -57,6 +57,7 @@ namespace LoraWan_new_0._1
             string temp = "";
             byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
+            IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
@@ -86,7 +87,11 @@ namespace LoraWan_new_0._1
             }
             catch (Exception ex)
             {
-
+                TB_Show.Text = ex.Message;
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(allocated);
             }
         }
 
@@ -96,6 +101,7 @@ namespace LoraWan_new_0._1
             string temp = "";
             byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
+            IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
@@ -122,7 +128,11 @@ namespace LoraWan_new_0._1
             }
             catch (Exception ex)
             {
-
+                TB_Show.Text = ex.Message;
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(allocated);
             }
 
         }
@@ -133,6 +143,7 @@ namespace LoraWan_new_0._1
             string temp = "";
             byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
+            IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
@@ -159,7 +170,11 @@ namespace LoraWan_new_0._1
             }
             catch (Exception ex)
             {
-
+                TB_Show.Text = ex.Message;
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(allocated);
             }
         }
 
@@ -169,6 +184,7 @@ namespace LoraWan_new_0._1
             string temp = "";
             byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
+            IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
@@ -196,7 +212,11 @@ namespace LoraWan_new_0._1
             }
             catch (Exception ex)
             {
-
+                TB_Show.Text = ex.Message;
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(allocated);
             }
         }
 
@@ -206,6 +226,7 @@ namespace LoraWan_new_0._1
             string temp = "";
             byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
+            IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
@@ -232,7 +253,11 @@ namespace LoraWan_new_0._1
             }
             catch (Exception ex)
             {
-
+                TB_Show.Text = ex.Message;
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(allocated);
             }
         }
 
@@ -242,6 +267,7 @@ namespace LoraWan_new_0._1
             string temp = "";
             byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
+            IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
@@ -268,7 +294,11 @@ namespace LoraWan_new_0._1
             }
             catch (Exception ex)
             {
-
+                TB_Show.Text = ex.Message;
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(allocated);
             }
         }
 
@@ -278,6 +308,7 @@ namespace LoraWan_new_0._1
             string temp = "";
             byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
+            IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
@@ -304,7 +335,11 @@ namespace LoraWan_new_0._1
             }
             catch (Exception ex)
             {
-
+                TB_Show.Text = ex.Message;
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(allocated);
             }
         }
 
@@ -314,6 +349,7 @@ namespace LoraWan_new_0._1
             string temp = "";
             byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
+            IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
@@ -340,7 +376,11 @@ namespace LoraWan_new_0._1
             }
             catch (Exception ex)
             {
-
+                TB_Show.Text = ex.Message;
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(allocated);
             }
         }
 
@@ -350,6 +390,7 @@ namespace LoraWan_new_0._1
             string temp = "";
             byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
+            IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
@@ -376,7 +417,11 @@ namespace LoraWan_new_0._1
             }
             catch (Exception ex)
             {
-
+                TB_Show.Text = ex.Message;
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(allocated);
             }
         }
 
@@ -386,6 +431,7 @@ namespace LoraWan_new_0._1
             string temp = "";
             byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
+            IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
@@ -412,7 +458,11 @@ namespace LoraWan_new_0._1
             }
             catch (Exception ex)
             {
-
+                TB_Show.Text = ex.Message;
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(allocated);
             }
         }
 
@@ -421,6 +471,7 @@ namespace LoraWan_new_0._1
             string temp = "";
             byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
+            IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
@@ -447,7 +498,11 @@ namespace LoraWan_new_0._1
             }
             catch (Exception ex)
             {
-
+                TB_Show.Text = ex.Message;
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(allocated);
             }
         }
     }

@@ -37,16 +37,19 @@ namespace LoraSite.Tests
                 Assert.True(frames.Add(shown), b + " repeats another command's frame");
             }
             Assert.Contains("00 00 05 00", Click("WebForm1.aspx", "Button1"));
+            var bad = new Dictionary<string, string>(Inputs) { ["TB_S"] = "one" };
+            foreach (var b in new[] { "Button1", "btnclosevalve", "btnopen", "btnSetUserNo" })
+                Assert.Contains("format", Click("WebForm1.aspx", b, bad));
         }
 
         [Fact]
-        public void J30_recharge_page_shows_both_frames_and_catches_a_non_number()
+        public void J30_recharge_page_shows_both_frames_and_reports_a_non_number()
         {
             var shown = Click("gas/WebForm1.aspx", "Button1");
             Assert.Matches("Infrared: 68 00 .* 12 34 56 78 .* 00 00 05 00", shown);
             Assert.Matches("lorawan: 0A 00 .* 12 34 56 78 .* 00 00 05 00", shown);
             var bad = new Dictionary<string, string>(Inputs) { ["TB_buyGas"] = "five" };
-            Assert.Equal("", Click("gas/WebForm1.aspx", "Button1", bad));
+            Assert.Contains("format", Click("gas/WebForm1.aspx", "Button1", bad));
         }
 
         [Fact]
