@@ -110,12 +110,12 @@ public class global
         SqlCommand cmd = new SqlCommand(strSql);
         cmd.Connection = oCon;
         SqlDataAdapter ad = new SqlDataAdapter(cmd);
-        DataTable tblCount = new DataTable();
-        ad.Fill(tblCount);
+        DataTable tblResult = new DataTable();
+        ad.Fill(tblResult);
         
             
         CloseConnection();
-        return tblCount;
+        return tblResult;
 
     }
     
@@ -188,10 +188,10 @@ public class global
         GC.ReRegisterForFinalize(this);
     }
 
-    public DataTable table(string p)
+    public DataTable table(string strSql)
     {
         OpenConnection();
-        SqlCommand _com = new SqlCommand(p, oCon);
+        SqlCommand _com = new SqlCommand(strSql, oCon);
         oDa = new SqlDataAdapter(_com);
         oDt = new DataTable();
         _com.CommandTimeout = 300000;
