@@ -1,4 +1,4 @@
--- Field-officer monitoring (001_part, 002_part): dashboard logins (device registrations), the HRMS
+-- Field-officer monitoring (the global-namespace pages in src/): dashboard logins (device registrations), the HRMS
 -- company/branch masters and the officers' location rows the field app sends.
 
 CREATE TABLE IF NOT EXISTS dashboard_login (

@@ -33,20 +33,16 @@ public partial class Automailer : System.Web.UI.Page
             using (HtmlTextWriter hw = new HtmlTextWriter(sw))
             {
                 SqlConnection con = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["conn"].ToString());
-                SqlCommand cmd = new SqlCommand();
-
-                cmd = new SqlCommand("Daily_COMM_mail", con);
+                SqlCommand cmd = new SqlCommand("Daily_COMM_mail", con);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(date));
 
                 SqlDataAdapter adpSql = new SqlDataAdapter(cmd);
-                DataTable dt1 = new DataTable();
-                DataTable dt2 = new DataTable();
                 DataSet dsSql = new DataSet();
 
                 adpSql.Fill(dsSql);
-                dt1 = dsSql.Tables[0];
-                dt2 = dsSql.Tables[1];
+                DataTable dt1 = dsSql.Tables[0];
+                DataTable dt2 = dsSql.Tables[1];
                 string Nocomm = (dt2.Rows[0][0].ToString());
 
                 StringBuilder sb = new StringBuilder();
@@ -97,7 +93,7 @@ public partial class Automailer : System.Web.UI.Page
                     byte[] bytes = memoryStream.ToArray();
                     memoryStream.Close();
                     MailMessage mm = new MailMessage();
-                    SmtpClient a = new SmtpClient();
+                    SmtpClient smtp = new SmtpClient();
                     MailAddress fromAddress = new MailAddress("info@mailer.example", "URGENT ACTION REQUIRED");
                     mm.Bcc.Add("reports@client.example");
                     mm.To.Add("reports@client.example");
@@ -105,10 +101,10 @@ public partial class Automailer : System.Web.UI.Page
                     mm.Subject = "URGENT ACTION REQUIRED" + " - " + Convert.ToDateTime(date).ToString("dd/MM/yyy");
                     mm.IsBodyHtml = true;
 
-                    a.Host = "mail.mailer.example";
-                    a.Port = 25;
-                    a.DeliveryMethod = SmtpDeliveryMethod.Network;
-                    a.Credentials = new System.Net.NetworkCredential("info@mailer.example", ConfigurationManager.AppSettings["SmtpPassword:mail.mailer.example"]);
+                    smtp.Host = "mail.mailer.example";
+                    smtp.Port = 25;
+                    smtp.DeliveryMethod = SmtpDeliveryMethod.Network;
+                    smtp.Credentials = new System.Net.NetworkCredential("info@mailer.example", ConfigurationManager.AppSettings["SmtpPassword:mail.mailer.example"]);
 
                     mm.Body = "<html><body>" +
                               "<table width='550' border='0' cellspacing='0' cellpadding='5'>" +
@@ -120,7 +116,7 @@ public partial class Automailer : System.Web.UI.Page
 
                     mm.Attachments.Add(new Attachment(new MemoryStream(bytes), "URGENT ACTION REQUIRED" + "  (" + Convert.ToDateTime(date).ToString("dd/MM/yyy") + ").pdf"));
 
-                    a.Send(mm);
+                    smtp.Send(mm);
                     mm.Dispose();
                 }
             }

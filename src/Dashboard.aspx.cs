@@ -53,9 +53,7 @@ public partial class Dashboard : System.Web.UI.Page
     {
 
         DataTable dataTable = new DataTable();
-        DataTable dt = new DataTable();
-        DataSet ds = new DataSet();
-        SqlCommand cmd = new SqlCommand();
+        SqlCommand cmd;
         SqlConnection con = new SqlConnection(conn);
         try
         {
@@ -63,7 +61,6 @@ public partial class Dashboard : System.Web.UI.Page
             con.Open();
             cmd = new SqlCommand("select distinct  COMPANY FROM HRMS_loc_test ", con);
             SqlDataReader reader = cmd.ExecuteReader();
-            dataTable = new DataTable();
             dataTable.Load(reader);
         }
         catch (Exception)
@@ -86,10 +83,8 @@ public partial class Dashboard : System.Web.UI.Page
     [WebMethod]
     public static List<Data> bindbranch(string COMPANY)
     {
-        DataTable dt = new DataTable();
         DataTable dataTable = new DataTable();
-        DataSet ds = new DataSet();
-        SqlCommand cmd = new SqlCommand();
+        SqlCommand cmd;
         SqlConnection con = new SqlConnection(conn);
         try
         {
@@ -98,7 +93,6 @@ public partial class Dashboard : System.Web.UI.Page
             cmd = new SqlCommand("select ID, BRANCH FROM HRMS_loc_test where COMPANY = @COMPANY", con);
             cmd.Parameters.AddWithValue("@COMPANY", COMPANY ?? string.Empty);
             SqlDataReader reader = cmd.ExecuteReader();
-            dataTable = new DataTable();
             dataTable.Load(reader);
         }
         catch (Exception)
@@ -119,10 +113,8 @@ public partial class Dashboard : System.Web.UI.Page
     [WebMethod]
     public static List<Data> bindsite()
     {
-        DataTable dt = new DataTable();
         DataTable dataTable = new DataTable();
-        DataSet ds = new DataSet();
-        SqlCommand cmd = new SqlCommand();
+        SqlCommand cmd;
         SqlConnection con = new SqlConnection(conn);
         try
         {
@@ -130,7 +122,6 @@ public partial class Dashboard : System.Web.UI.Page
             con.Open();
             cmd = new SqlCommand("select ID, UNIT_CODE FROM HRMS_loc_test order by ID", con);
             SqlDataReader reader = cmd.ExecuteReader();
-            dataTable = new DataTable();
             dataTable.Load(reader);
         }
         catch (Exception)
@@ -152,10 +143,8 @@ public partial class Dashboard : System.Web.UI.Page
     [WebMethod]
     public static List<Data> binduser()
     {
-        DataTable dt = new DataTable();
         DataTable dataTable = new DataTable();
-        DataSet ds = new DataSet();
-        SqlCommand cmd = new SqlCommand();
+        SqlCommand cmd;
         SqlConnection con = new SqlConnection(conn);
         try
         {
@@ -163,7 +152,6 @@ public partial class Dashboard : System.Web.UI.Page
             con.Open();
             cmd = new SqlCommand("select ID, FO_EMP_CODE FROM HRMS_loc_test order by ID", con);
             SqlDataReader reader = cmd.ExecuteReader();
-            dataTable = new DataTable();
             dataTable.Load(reader);
         }
         catch (Exception)
@@ -186,12 +174,11 @@ public partial class Dashboard : System.Web.UI.Page
     [WebMethod]
     public static List<Maplatlon> fetchMaxAppFeedbackRating(string UNIT_CODE, string FO_EMP_CODE)
     {
-        DataTable dataTable = new DataTable();
+        DataTable dataTable;
         DataSet ds = new DataSet();
-        SqlCommand cmd = new SqlCommand();
         SqlConnection con = new SqlConnection(conn);
 
-        cmd = new SqlCommand("fetchMaxAppFeedbackRating", con);
+        SqlCommand cmd = new SqlCommand("fetchMaxAppFeedbackRating", con);
         cmd.Parameters.Add("@UNIT_CODE", SqlDbType.Int).Value = UNIT_CODE;
         cmd.Parameters.Add("@FO_EMP_CODE", SqlDbType.VarChar).Value = FO_EMP_CODE;
         cmd.CommandType = CommandType.StoredProcedure;

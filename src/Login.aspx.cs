@@ -24,11 +24,11 @@ public partial class Login : System.Web.UI.Page
     {
         lblerror.Text = "";
     }
-    public DataTable table(string a)
+    public DataTable table(string strSql)
     {
         con.Close();
         con.Open();
-        oDa = new SqlDataAdapter(a, con);
+        oDa = new SqlDataAdapter(strSql, con);
         dt = new DataTable();
         oDa.Fill(dt);
         con.Close();
@@ -36,7 +36,7 @@ public partial class Login : System.Web.UI.Page
     }
     public int ExecuteQuery(string strSql)
     {
-        int a = 0;
+        int count = 0;
         con.Close();
         con.Open();
         cmd = new SqlCommand();
@@ -44,14 +44,13 @@ public partial class Login : System.Web.UI.Page
         cmd.CommandText = strSql;
         cmd.Connection = con;
         cmd.CommandTimeout = 20000;
-        a = cmd.ExecuteNonQuery();
+        count = cmd.ExecuteNonQuery();
         con.Close();
-        return a;
+        return count;
     }
     protected void Button1_Click(object sender, EventArgs e)
     {
         lblerror.Text = null;
-        global g = new global();
         string username = TextBox1.Text;
         string password = TextBox2.Text;
         try
@@ -68,7 +67,6 @@ public partial class Login : System.Web.UI.Page
             {
                 Session["id"] = dt.Rows[0]["id"].ToString();
                 var ID = Session["id"].ToString();
-                var a = DateTime.Now;
 
                 var strSql = "update [DASHBOARD_LOGIN] set LOGINDATE = getdate()  where ID = @ID";
                 cmd = new SqlCommand(strSql, con);
@@ -91,7 +89,7 @@ public partial class Login : System.Web.UI.Page
             {
                 con.Close();
             }
-            lblerror.Text = ex.Message.ToString();
+            lblerror.Text = ex.Message;
         }
        
 

@@ -39,10 +39,9 @@ public partial class Register : System.Web.UI.Page
     [WebMethod]
     public static List<Item> insupregistration(int Id, string Tokenno, string Name, string password, string imei)
     {
-        DataTable dt = new DataTable();
-        DataTable tblItems = new DataTable();
-        DataSet ds = new DataSet();
-        SqlCommand cmd = new SqlCommand();
+        DataTable dt;
+        DataSet ds;
+        SqlCommand cmd;
         SqlConnection mcon = new SqlConnection(conn);
         SqlDataAdapter da;
         try
@@ -60,7 +59,6 @@ public partial class Register : System.Web.UI.Page
             da = new SqlDataAdapter(cmd);
             ds = new DataSet();
             da.Fill(ds);
-            dt = new DataTable();
             dt = ds.Tables[0];
         }
         catch (Exception ex)

@@ -52,7 +52,6 @@ public partial class Runtime : System.Web.UI.Page
     [WebMethod]
     public static List<Data> GetDate()
     {
-        DataTable dataTable = new DataTable();
         DataSet ds = new DataSet();
         using (SqlConnection conn = new SqlConnection(Runtime.conn))
         {

@@ -54,8 +54,7 @@ public partial class Testing : System.Web.UI.Page
 
     protected void ddlcompany_SelectedIndexChanged(object sender, EventArgs e)
     {
-        string clientid = string.Empty, companyID = string.Empty;
-        clientid = ddlcompany.SelectedValue;
+        string clientid = ddlcompany.SelectedValue;
 
         DataTable dt = new DataTable();
         using (SqlConnection conn = new SqlConnection(Testing.conn))
@@ -141,7 +140,6 @@ public partial class Testing : System.Web.UI.Page
     [WebMethod]
     public static List<Data> Get_Date(string COMPANY, string Branch, string UnitCode)
     {
-        DataTable dataTable = new DataTable();
         DataSet ds = new DataSet();
         using (SqlConnection conn = new SqlConnection(Testing.conn))
         {
@@ -170,7 +168,6 @@ public partial class Testing : System.Web.UI.Page
     [WebMethod]
     public static List<Data> getotherdata(string EmpCode)
     {
-        DataTable dataTable = new DataTable();
         DataSet ds = new DataSet();
         using (SqlConnection conn = new SqlConnection(Testing.conn))
         {
