@@ -23,28 +23,25 @@ namespace GasRechargeWebProj
         [System.Web.Script.Services.ScriptMethod(ResponseFormat =System.Web.Script.Services.ResponseFormat.Json,UseHttpGet =true)]
         public string GetRecharge(string TB_MeterNO, string TB_UserNo, int TB_BuyNum, int TB_buyGas, int TB_S, string TB_Runkey)
         {
-            StringBuilder re = new StringBuilder();
+            StringBuilder stringBuilder = new StringBuilder();
 
             try
             {
                 string str_value = "";
 
-                byte[] yy = new byte[1023];
-
-                IntPtr st_temp1 = Marshal.StringToHGlobalAnsi(str_value); //动态申请非托管内存
-                IntPtr allocated = st_temp1;
+                IntPtr returnSystemValue = Marshal.StringToHGlobalAnsi(str_value); //动态申请非托管内存
+                IntPtr allocated = returnSystemValue;
 
                 int outlen = 0;
-                CreditPTC(TB_MeterNO, TB_UserNo, TB_BuyNum, TB_buyGas, TB_Runkey, TB_S, 1, ref st_temp1, out outlen);
-                string my_str = Marshal.PtrToStringAnsi(st_temp1);
-                byte[] yyy = new byte[outlen];
-                int ij = 0;
-                re.Clear();
-                while (ij < outlen) //读取并打印数据
+                CreditPTC(TB_MeterNO, TB_UserNo, TB_BuyNum, TB_buyGas, TB_Runkey, TB_S, 1, ref returnSystemValue, out outlen);
+                byte[] recBytes = new byte[outlen];
+                int i = 0;
+                stringBuilder.Clear();
+                while (i < outlen) //读取并打印数据
                 {
-                    yyy[ij] = Marshal.ReadByte(st_temp1, ij);
-                    re.Append(yyy[ij].ToString("X2") + " ");
-                    ij = ij + 1;
+                    recBytes[i] = Marshal.ReadByte(returnSystemValue, i);
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
+                    i = i + 1;
                 }
                 Marshal.FreeHGlobal(allocated);
 
@@ -54,7 +51,7 @@ namespace GasRechargeWebProj
                 throw;
             }
 
-            return "lorawan: " + re.ToString();
+            return "lorawan: " + stringBuilder.ToString();
         }
     }
 }

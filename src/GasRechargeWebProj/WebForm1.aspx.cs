@@ -27,10 +27,8 @@ namespace GasRechargeWebProj
         { 
             string str_value = "";
 
-            byte[] yy = new byte[1024];
-
-            IntPtr st_temp1 = Marshal.StringToHGlobalAnsi(str_value); //动态申请非托管内存
-            IntPtr allocated = st_temp1;
+            IntPtr returnSystemValue = Marshal.StringToHGlobalAnsi(str_value); //动态申请非托管内存
+            IntPtr allocated = returnSystemValue;
 
             int outlen = 0;
 
@@ -39,30 +37,29 @@ namespace GasRechargeWebProj
 
 
 
-                CreditPTC(TB_MeterNO.Text.ToString().Trim(), TB_UserNo.Text.ToString().Trim(), int.Parse(TB_BuyNum.Text.ToString()), int.Parse(TB_buyGas.Text.ToString()), TB_Runkey.Text.ToString(),int.Parse(TB_S.Text.ToString()), 0, ref st_temp1, out outlen);
+                CreditPTC(TB_MeterNO.Text.Trim(), TB_UserNo.Text.Trim(), int.Parse(TB_BuyNum.Text), int.Parse(TB_buyGas.Text), TB_Runkey.Text,int.Parse(TB_S.Text), 0, ref returnSystemValue, out outlen);
                 /////////////////读取红外返回值
-                string my_str = Marshal.PtrToStringAnsi(st_temp1);
-                byte[] yyy = new byte[outlen];
+                byte[] recBytes = new byte[outlen];
                 StringBuilder stringBuilder = new StringBuilder();
-                int ij = 0;
-                while (ij < outlen) //读取并打印数据
+                int i = 0;
+                while (i < outlen) //读取并打印数据
                 {
-                    yyy[ij] = Marshal.ReadByte(st_temp1, ij);
-                    stringBuilder.Append(yyy[ij].ToString("X2") + " ");
-                    ij = ij + 1;
+                    recBytes[i] = Marshal.ReadByte(returnSystemValue, i);
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
+                    i = i + 1;
                 }
                 TB_Show.Text = "Infrared: " + stringBuilder.ToString() + "\r\n";
 
                 ////////////////////读取LoRaWAN返回值
-                CreditPTC(TB_MeterNO.Text.ToString().Trim(), TB_UserNo.Text.ToString().Trim(), int.Parse(TB_BuyNum.Text.ToString()), int.Parse(TB_buyGas.Text.ToString()), TB_Runkey.Text.ToString(), int.Parse(TB_S.Text.ToString()), 1, ref st_temp1, out outlen);
+                CreditPTC(TB_MeterNO.Text.Trim(), TB_UserNo.Text.Trim(), int.Parse(TB_BuyNum.Text), int.Parse(TB_buyGas.Text), TB_Runkey.Text, int.Parse(TB_S.Text), 1, ref returnSystemValue, out outlen);
                 stringBuilder = new StringBuilder();
-                yyy = new byte[outlen];
-                int il = 0;
-                while (il < outlen) //读取并打印数据
+                recBytes = new byte[outlen];
+                int j = 0;
+                while (j < outlen) //读取并打印数据
                 {
-                    yyy[il] = Marshal.ReadByte(st_temp1, il);
-                    stringBuilder.Append(yyy[il].ToString("X2") + " ");
-                    il = il + 1;
+                    recBytes[j] = Marshal.ReadByte(returnSystemValue, j);
+                    stringBuilder.Append(recBytes[j].ToString("X2") + " ");
+                    j = j + 1;
                 }
                 TB_Show.Text += "lorawan: " + stringBuilder.ToString() + "\r\n";
             }
