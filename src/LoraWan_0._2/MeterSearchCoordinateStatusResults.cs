@@ -287,13 +287,11 @@ namespace LoraWan_0._2
             }
             set
             {
-                double? latitude = this._LAT;
-                double? latitude2 = value;
                 // Assigns only when the value differs. A null and a non-null value count as
                 // different even when the non-null one is 0, because the HasValue comparison must
                 // also match. For example, null then 0.0 is stored, but 5.0 then 5.0 is skipped. A
                 // NaN never equals itself, so setting NaN always assigns.
-                if (!((latitude.GetValueOrDefault() == latitude2.GetValueOrDefault()) & (latitude != null == (latitude2 != null))))
+                if (this._LAT != value)
                 {
                     this._LAT = value;
                 }
@@ -309,9 +307,7 @@ namespace LoraWan_0._2
             }
             set
             {
-                double? latitude = this._lon;
-                double? latitude2 = value;
-                if (!((latitude.GetValueOrDefault() == latitude2.GetValueOrDefault()) & (latitude != null == (latitude2 != null))))
+                if (this._lon != value)
                 {
                     this._lon = value;
                 }
@@ -363,12 +359,10 @@ namespace LoraWan_0._2
             }
             set
             {
-                DateTime? dbdatetime = this._dbdatetime;
-                DateTime? dbdatetime2 = value;
                 // Two nulls skip the assignment. A single null on either side always assigns.
                 // Otherwise DateTime equality compares ticks only, so a value with the same ticks
                 // but a different Kind is skipped and the old Kind stays.
-                if (!(dbdatetime == null & dbdatetime2 == null) && (dbdatetime == null || dbdatetime2 == null || dbdatetime.GetValueOrDefault() != dbdatetime2.GetValueOrDefault()))
+                if (this._dbdatetime != value)
                 {
                     this._dbdatetime = value;
                 }
@@ -384,11 +378,9 @@ namespace LoraWan_0._2
             }
             set
             {
-                DateTime? dbdatetime = this._dttime;
-                DateTime? dbdatetime2 = value;
                 // Same rule as dbdatetime. Both null is a no-op, null against a value assigns, and
                 // equal ticks are skipped whatever the Kind.
-                if (!(dbdatetime == null & dbdatetime2 == null) && (dbdatetime == null || dbdatetime2 == null || dbdatetime.GetValueOrDefault() != dbdatetime2.GetValueOrDefault()))
+                if (this._dttime != value)
                 {
                     this._dttime = value;
                 }
@@ -416,7 +408,7 @@ namespace LoraWan_0._2
         }
 
         /// <summary>
-        /// devui is required in every result type here, with the same VarChar(20) size.
+        /// devui is required in the three result types here that carry it, with the same VarChar(20) size.
         /// </summary>
         [Column(Storage = "_devui", DbType = "VarChar(20) NOT NULL", CanBeNull = false)]
         public string devui
@@ -447,11 +439,9 @@ namespace LoraWan_0._2
             }
             set
             {
-                int? latitude = this._rssi;
-                int? latitude2 = value;
                 // Compares both the value and whether each side is null. Setting null over 0, or 0
                 // over null, always assigns. An equal non-null int is skipped.
-                if (!((latitude.GetValueOrDefault() == latitude2.GetValueOrDefault()) & (latitude != null == (latitude2 != null))))
+                if (this._rssi != value)
                 {
                     this._rssi = value;
                 }
@@ -467,9 +457,7 @@ namespace LoraWan_0._2
             }
             set
             {
-                int? latitude = this._snr;
-                int? latitude2 = value;
-                if (!((latitude.GetValueOrDefault() == latitude2.GetValueOrDefault()) & (latitude != null == (latitude2 != null))))
+                if (this._snr != value)
                 {
                     this._snr = value;
                 }
@@ -522,11 +510,9 @@ namespace LoraWan_0._2
             }
             set
             {
-                int? latitude = this._TOT_METER;
-                int? latitude2 = value;
                 // Same nullable change check as the other int? setters. Null and 0 are treated as
                 // different values.
-                if (!((latitude.GetValueOrDefault() == latitude2.GetValueOrDefault()) & (latitude != null == (latitude2 != null))))
+                if (this._TOT_METER != value)
                 {
                     this._TOT_METER = value;
                 }
@@ -542,9 +528,7 @@ namespace LoraWan_0._2
             }
             set
             {
-                int? latitude = this._METER_CONN;
-                int? latitude2 = value;
-                if (!((latitude.GetValueOrDefault() == latitude2.GetValueOrDefault()) & (latitude != null == (latitude2 != null))))
+                if (this._METER_CONN != value)
                 {
                     this._METER_CONN = value;
                 }
@@ -560,9 +544,7 @@ namespace LoraWan_0._2
             }
             set
             {
-                int? latitude = this._METER_ONSERVER;
-                int? latitude2 = value;
-                if (!((latitude.GetValueOrDefault() == latitude2.GetValueOrDefault()) & (latitude != null == (latitude2 != null))))
+                if (this._METER_ONSERVER != value)
                 {
                     this._METER_ONSERVER = value;
                 }
@@ -578,9 +560,7 @@ namespace LoraWan_0._2
             }
             set
             {
-                int? latitude = this._METER_ONSITE;
-                int? latitude2 = value;
-                if (!((latitude.GetValueOrDefault() == latitude2.GetValueOrDefault()) & (latitude != null == (latitude2 != null))))
+                if (this._METER_ONSITE != value)
                 {
                     this._METER_ONSITE = value;
                 }
@@ -596,9 +576,7 @@ namespace LoraWan_0._2
             }
             set
             {
-                int? latitude = this._PEND_METER;
-                int? latitude2 = value;
-                if (!((latitude.GetValueOrDefault() == latitude2.GetValueOrDefault()) & (latitude != null == (latitude2 != null))))
+                if (this._PEND_METER != value)
                 {
                     this._PEND_METER = value;
                 }
@@ -614,9 +592,7 @@ namespace LoraWan_0._2
             }
             set
             {
-                int? latitude = this._NOTCONSEVEN;
-                int? latitude2 = value;
-                if (!((latitude.GetValueOrDefault() == latitude2.GetValueOrDefault()) & (latitude != null == (latitude2 != null))))
+                if (this._NOTCONSEVEN != value)
                 {
                     this._NOTCONSEVEN = value;
                 }
@@ -632,9 +608,7 @@ namespace LoraWan_0._2
             }
             set
             {
-                int? latitude = this._NOTCONFIFTEEN;
-                int? latitude2 = value;
-                if (!((latitude.GetValueOrDefault() == latitude2.GetValueOrDefault()) & (latitude != null == (latitude2 != null))))
+                if (this._NOTCONFIFTEEN != value)
                 {
                     this._NOTCONFIFTEEN = value;
                 }
@@ -650,9 +624,7 @@ namespace LoraWan_0._2
             }
             set
             {
-                int? latitude = this._NOTCONONEMOTH;
-                int? latitude2 = value;
-                if (!((latitude.GetValueOrDefault() == latitude2.GetValueOrDefault()) & (latitude != null == (latitude2 != null))))
+                if (this._NOTCONONEMOTH != value)
                 {
                     this._NOTCONONEMOTH = value;
                 }
@@ -668,9 +640,7 @@ namespace LoraWan_0._2
             }
             set
             {
-                int? latitude = this._TODAYNONREP;
-                int? latitude2 = value;
-                if (!((latitude.GetValueOrDefault() == latitude2.GetValueOrDefault()) & (latitude != null == (latitude2 != null))))
+                if (this._TODAYNONREP != value)
                 {
                     this._TODAYNONREP = value;
                 }
@@ -686,9 +656,7 @@ namespace LoraWan_0._2
             }
             set
             {
-                int? latitude = this._TODAYNG;
-                int? latitude2 = value;
-                if (!((latitude.GetValueOrDefault() == latitude2.GetValueOrDefault()) & (latitude != null == (latitude2 != null))))
+                if (this._TODAYNG != value)
                 {
                     this._TODAYNG = value;
                 }
@@ -708,9 +676,7 @@ namespace LoraWan_0._2
             }
             set
             {
-                int? latitude = this._COMMISSIONEDMETER_COUNT;
-                int? latitude2 = value;
-                if (!((latitude.GetValueOrDefault() == latitude2.GetValueOrDefault()) & (latitude != null == (latitude2 != null))))
+                if (this._COMMISSIONEDMETER_COUNT != value)
                 {
                     this._COMMISSIONEDMETER_COUNT = value;
                 }

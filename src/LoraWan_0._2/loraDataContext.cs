@@ -16,7 +16,7 @@ namespace LoraWan_0._2
 		
 		/// <summary>
 		/// One attribute-based mapping source is shared by every instance of this context, so the
-		/// table and function metadata is read from the attributes once, not per context. The four
+		/// table and function metadata is read from the attributes once, not per context. The three
 		/// constructors that take no mapping source all use this field.
 		/// </summary>
 		private static System.Data.Linq.Mapping.MappingSource mappingSource = new AttributeMappingSource();
