@@ -304,12 +304,12 @@ namespace LoraWan_0._2
                 var sdata1 = res.com_resp_proc().ToList();
        
 
-            foreach (com_resp_procResult r in sdata1.ToList())
+            foreach (com_resp_procResult r in sdata1)
             {
 
                 data.Add(new comp_det()
                 {
-                    name = Convert.ToString(r.name),
+                    name = r.name,
                     bpno = r.bpno,
                     complain = r.descr,
                     com_time = r.comp_time == null ? "NA" : r.comp_time.Value.ToString("dd/MM/yyyy hh:mm tt"),
@@ -337,7 +337,7 @@ namespace LoraWan_0._2
 
                 data.Add(new comp_det()
                 {
-                    name = Convert.ToString(r.name),
+                    name = r.name,
                     bpno = r.bpno,
                     complain = r.descr,
                     com_time = r.comp_time == null ? "NA" : r.comp_time.Value.ToString("dd/MM/yyyy hh:mm tt"),
@@ -374,11 +374,11 @@ namespace LoraWan_0._2
             }
             else
             {
-                var count = res.Complaints.SingleOrDefault(x => x.id == Convert.ToInt32(hidden));
-                count.sender_name = name;
-                count.bpno = bpno;
-                count.descr = desc;
-                count.comp_time = DateTime.Now;
+                var complaint = res.Complaints.SingleOrDefault(x => x.id == Convert.ToInt32(hidden));
+                complaint.sender_name = name;
+                complaint.bpno = bpno;
+                complaint.descr = desc;
+                complaint.comp_time = DateTime.Now;
          
                 res.SubmitChanges();
                 return Convert.ToInt32(hidden);
@@ -393,9 +393,9 @@ namespace LoraWan_0._2
             var res = new loraDataContext();
             string orgid = HttpContext.Current.Session["orgid"].ToString();
 
-            var count1 = from x in res.comp_resps where x.comp_id == Convert.ToInt32(hidden) select x;
+            var replies = from x in res.comp_resps where x.comp_id == Convert.ToInt32(hidden) select x;
 
-            if (count1.Any())
+            if (replies.Any())
             {
                 return 0;
             }

@@ -102,20 +102,20 @@ namespace LoraWan_0._2
                              select new { x.serial, y.id, y.bpno };
                     if (q1.Any())
                     {
-                        string bpn = q1.Max(x => x.bpno);
+                        string old_bpno = q1.Max(x => x.bpno);
                         string serial = q1.Max(x => x.serial);                        
 
                         var q2 = (from x in obj.consumers where x.id == q1.Max(y => y.id) select x).SingleOrDefault();
                         q2.meterid = 0;
                         obj.SubmitChanges();
 
-                        Conflict_meter_register men = new Conflict_meter_register();
+                        Conflict_meter_register conflict = new Conflict_meter_register();
 
-                        men.old_bpno = bpn;
-                        men.new_bpno = bpno;
-                        men.meter_no = serial;
+                        conflict.old_bpno = old_bpno;
+                        conflict.new_bpno = bpno;
+                        conflict.meter_no = serial;
                         
-                        obj.Conflict_meter_registers.InsertOnSubmit(men);
+                        obj.Conflict_meter_registers.InsertOnSubmit(conflict);
                         obj.SubmitChanges();
 
                         consumer det = new consumer();
@@ -382,8 +382,7 @@ namespace LoraWan_0._2
         {
             SessionCheck.LoggedIn();
             SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["loraConnectionString1"].ToString());
-            SqlCommand cmd = new SqlCommand();
-            cmd = new SqlCommand("consumer_search", con);
+            SqlCommand cmd = new SqlCommand("consumer_search", con);
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.Parameters.AddWithValue("@Search", search); 
             SqlDataAdapter da = new SqlDataAdapter(cmd);

@@ -23,10 +23,10 @@ namespace LoraWan_0._2
                 int distid = Convert.ToInt32(Session["distid"].ToString());
                 if (distid > 0)
                 {
-                    var fl = l.states.Where(x => x.state_id == Convert.ToInt32(Session["stateid"].ToString())).OrderBy(x => x.state_name);
-                    if (fl.Any())
+                    var states = l.states.Where(x => x.state_id == Convert.ToInt32(Session["stateid"].ToString())).OrderBy(x => x.state_name);
+                    if (states.Any())
                     {
-                        this.ddlstate.DataSource = fl.ToList();
+                        this.ddlstate.DataSource = states.ToList();
                         this.ddlstate.DataTextField = "state_name";
                         this.ddlstate.DataValueField = "state_id";
                         this.ddlstate.DataBind();
@@ -39,10 +39,10 @@ namespace LoraWan_0._2
                         this.ddldistric.DataValueField = "Id";
                         this.ddldistric.DataBind();
                     }
-                    var d1 = l.Area_tbls.Where(x => x.dist_id == Convert.ToInt32(Session["distid"].ToString())).OrderBy(x => x.Name);
-                    if (d1.Any())
+                    var areas = l.Area_tbls.Where(x => x.dist_id == Convert.ToInt32(Session["distid"].ToString())).OrderBy(x => x.Name);
+                    if (areas.Any())
                     {
-                        this.ddlarea.DataSource = d1.ToList();
+                        this.ddlarea.DataSource = areas.ToList();
                         this.ddlarea.DataTextField = "Name";
                         this.ddlarea.DataValueField = "pincode";
                         this.ddlarea.DataBind();
@@ -55,14 +55,14 @@ namespace LoraWan_0._2
         public static List<restab> getdistdata(string consid, string fromto, string pincode)
         {
             SessionCheck.LoggedIn();
-            string dateFrom = fromto.ToString().Substring(6, 4) + "-" + fromto.ToString().Substring(0, 2) + "-" + fromto.ToString().Substring(3, 2);
+            string dateFrom = fromto.Substring(6, 4) + "-" + fromto.Substring(0, 2) + "-" + fromto.Substring(3, 2);
 
             loraDataContext ld = new loraDataContext();
             List<restab> restab = new List<restab>();
             DateTime dt = Convert.ToDateTime(dateFrom + " 09:00");
             var res = ld.getcumlative_report(consid, dt, pincode).ToList();
 
-            foreach (var r in res.ToList())
+            foreach (var r in res)
             {
                 restab.Add(new restab()
                 {

@@ -63,17 +63,17 @@ namespace LoraWan_0._2
             SessionCheck.LoggedIn();
             SessionCheck.OwnConsumer(consid);
             string[] str = fromto.Split('-');
-            string fromdate = str[0].ToString();
-            string todate = str[1].ToString();
+            string fromdate = str[0];
+            string todate = str[1];
             loraDataContext db = new loraDataContext();
             List<restab> sr = new List<restab>();
             var data = db.getcons(Convert.ToInt32(consid), fromdate, todate).ToList();
-            foreach (var v in data.ToList())
+            foreach (var v in data)
             {
 
                 sr.Add(new restab()
                 {
-                    name = v.NAME.ToString().ToUpper(),
+                    name = v.NAME.ToUpper(),
                     bpno = v.BPNO,
                     i_read = v.I_READ.ToString(),
                     f_read = v.F_READ.ToString(),

@@ -54,8 +54,7 @@ namespace LoraWan_0._2
         {
             SessionCheck.LoggedIn();
             System.Data.SqlClient.SqlConnection conct = new System.Data.SqlClient.SqlConnection(ConfigurationManager.ConnectionStrings["loraConnectionString1"].ToString());
-            SqlCommand cmd1 = new SqlCommand();
-            cmd1 = new SqlCommand("getalldata1", conct);
+            SqlCommand cmd1 = new SqlCommand("getalldata1", conct);
             cmd1.CommandType = CommandType.StoredProcedure;
             cmd1.Parameters.AddWithValue("@DISTID", Convert.ToInt32(distid));
             SqlDataAdapter da = new SqlDataAdapter(cmd1);
@@ -89,8 +88,7 @@ namespace LoraWan_0._2
         {
             SessionCheck.LoggedIn();
             System.Data.SqlClient.SqlConnection conct = new System.Data.SqlClient.SqlConnection(ConfigurationManager.ConnectionStrings["loraConnectionString1"].ToString());
-            SqlCommand cmd1 = new SqlCommand();
-            cmd1 = new SqlCommand("getalldata1_search", conct);
+            SqlCommand cmd1 = new SqlCommand("getalldata1_search", conct);
             cmd1.CommandType = CommandType.StoredProcedure;
             cmd1.Parameters.AddWithValue("@DISTID", Convert.ToInt32(distid));
             cmd1.Parameters.AddWithValue("@Search", search);
@@ -123,8 +121,7 @@ namespace LoraWan_0._2
         {
             SessionCheck.LoggedIn();
             System.Data.SqlClient.SqlConnection conct = new System.Data.SqlClient.SqlConnection(ConfigurationManager.ConnectionStrings["loraConnectionString1"].ToString());
-            SqlCommand cmd1 = new SqlCommand();
-            cmd1 = new SqlCommand("getAreaNetworkDashData", conct);
+            SqlCommand cmd1 = new SqlCommand("getAreaNetworkDashData", conct);
             cmd1.CommandType = CommandType.StoredProcedure;
             cmd1.Parameters.AddWithValue("@pincode", Convert.ToInt32(pincode));
             SqlDataAdapter da = new SqlDataAdapter(cmd1);
@@ -157,23 +154,22 @@ namespace LoraWan_0._2
         {
             SessionCheck.LoggedIn();
             System.Data.SqlClient.SqlConnection conct = new System.Data.SqlClient.SqlConnection(ConfigurationManager.ConnectionStrings["loraConnectionString1"].ToString());
-            SqlCommand cmd1 = new SqlCommand();
-            cmd1 = new SqlCommand("obdavio_ng_lmonth", conct);
+            SqlCommand cmd1 = new SqlCommand("obdavio_ng_lmonth", conct);
             cmd1.Parameters.AddWithValue("@distid", Convert.ToInt32(distid));
             cmd1.CommandType = CommandType.StoredProcedure;
             SqlDataAdapter da = new SqlDataAdapter(cmd1);
-            DataTable ds = new DataTable();
-            DataTable ds1 = new DataTable();
+            DataTable dt;
+            DataTable dt1;
             DataSet ds2 = new DataSet();
             da.Fill(ds2);
-            ds = ds2.Tables[0];
-            ds1 = ds2.Tables[1];
+            dt = ds2.Tables[0];
+            dt1 = ds2.Tables[1];
             List<ngdet> objfd = new List<ngdet>();
             List<ngdet> objfd1 = new List<ngdet>();
             ArrayList objf3 = new ArrayList();
-            if (ds.Rows.Count > 0)
+            if (dt.Rows.Count > 0)
             {
-                foreach (DataRow row in ds.Rows)
+                foreach (DataRow row in dt.Rows)
                 {
                     objfd.Add(new ngdet
                     {
@@ -181,7 +177,7 @@ namespace LoraWan_0._2
                         cumng = Convert.ToString(row["cumcnt"])
                     });
                 }
-                foreach (DataRow row in ds1.Rows)
+                foreach (DataRow row in dt1.Rows)
                 {
                     objfd1.Add(new ngdet
                     {
@@ -199,15 +195,15 @@ namespace LoraWan_0._2
         public static List<userdet> getsitorydetails(string devui, string fromto)
         {
             SessionCheck.LoggedIn();
-            string[] fcnt;
-            fcnt = fromto.Split('-');
-            string fcntfrom;
-            fcntfrom = fcnt[0].ToString();
-            string fcntto;
-            fcntto = fcnt[1].ToString();
+            string[] dates;
+            dates = fromto.Split('-');
+            string dtfrm;
+            dtfrm = dates[0];
+            string dtto;
+            dtto = dates[1];
             loraDataContext db = new loraDataContext();
             List<userdet> objfd = new List<userdet>();
-            var all1 = (from all in db.gethistory_tcl(devui, fcntfrom, fcntto).ToList() select all).ToList();
+            var all1 = db.gethistory_tcl(devui, dtfrm, dtto).ToList();
             foreach (var row in all1)
             {
                 objfd.Add(new userdet
@@ -229,14 +225,12 @@ namespace LoraWan_0._2
         public static List<userdet> GetCordinate(string distid)
         {
             SessionCheck.LoggedIn();
-            loraDataContext db = new loraDataContext();
             List<userdet> objfd = new List<userdet>();
             int roleid = Convert.ToInt32(HttpContext.Current.Session["roleid"].ToString());
             SqlConnection conct = new SqlConnection(ConfigurationManager.ConnectionStrings["loraConnectionString1"].ToString());
-            SqlCommand cmd1 = new SqlCommand();
-            cmd1 = new SqlCommand("GETCOORDINATE_TCL", conct);
+            SqlCommand cmd1 = new SqlCommand("GETCOORDINATE_TCL", conct);
             cmd1.CommandType = CommandType.StoredProcedure;
-            cmd1.Parameters.AddWithValue("@ROLEID", Convert.ToInt32(roleid));
+            cmd1.Parameters.AddWithValue("@ROLEID", roleid);
             cmd1.Parameters.AddWithValue("@DISTID", Convert.ToInt32(distid));
             cmd1.Parameters.AddWithValue("@ORGID", HttpContext.Current.Session["orgid"].ToString());
             SqlDataAdapter da = new SqlDataAdapter(cmd1);
@@ -270,7 +264,7 @@ namespace LoraWan_0._2
             int roleid = Convert.ToInt32(HttpContext.Current.Session["roleid"].ToString());
             if (roleid == 1)
             {
-                var all = (from x in db.GETCOORDINATE_SEARCH_tcl((int?)roleid, "", search).ToList() select x).ToList();
+                var all = db.GETCOORDINATE_SEARCH_tcl(roleid, "", search).ToList();
 
                 foreach (var row in all)
                 {
@@ -291,7 +285,7 @@ namespace LoraWan_0._2
             }
             else
             {
-                var all = (from x in db.GETCOORDINATE_SEARCH_tcl((int?)roleid, HttpContext.Current.Session["orgid"].ToString(), search).ToList() select x).ToList();
+                var all = db.GETCOORDINATE_SEARCH_tcl(roleid, HttpContext.Current.Session["orgid"].ToString(), search).ToList();
 
                 foreach (var row in all)
                 {

@@ -84,14 +84,14 @@ namespace LoraWan_0._2
             SessionCheck.LoggedIn();
             SessionCheck.OwnConsumer(consid);
             string[] rdata = fromto.Split('-');
-            string fromdt = rdata[0].ToString();
-            string todt = rdata[1].ToString();
-            loraDataContext con = new loraDataContext();
-            List<restab> chklist = new List<restab>();
-            con.CommandTimeout = 300;
-            List<get_datalog_reportResult> qry = con.get_datalog_report(Convert.ToInt32(consid), fromdt, todt).ToList();
+            string fromdt = rdata[0];
+            string todt = rdata[1];
+            loraDataContext db = new loraDataContext();
+            List<restab> rows = new List<restab>();
+            db.CommandTimeout = 300;
+            List<get_datalog_reportResult> qry = db.get_datalog_report(Convert.ToInt32(consid), fromdt, todt).ToList();
 
-            foreach (get_datalog_reportResult row in qry.ToList())
+            foreach (get_datalog_reportResult row in qry)
             {
                 restab obj = new restab();
                 obj.bpno = row.bpno.ToString();
@@ -110,10 +110,10 @@ namespace LoraWan_0._2
                 obj.lith_status = row.lith_status.ToString();
                 obj.volt = row.volt.ToString();
                 obj.act_read = row.act_read.ToString();
-                chklist.Add(obj);
+                rows.Add(obj);
             }
 
-            return chklist;
+            return rows;
         }
     }
 }

@@ -60,7 +60,7 @@ namespace LoraWan_0._2
             if (a.Any())
             {
 
-                foreach (var x in a.ToList())
+                foreach (var x in a)
                 {
                     data.Add(new distdet
                     {

@@ -47,19 +47,19 @@ namespace LoraWan_0._2
             SessionCheck.OwnConsumer(consid);
 
             string[] dates = fromto.Split('-');
-            string dateFrom = dates[0].ToString();
-            string endDate = dates[1].ToString();
+            string dateFrom = dates[0];
+            string endDate = dates[1];
            
             loraDataContext ld = new loraDataContext();
             List<restab> restab = new List<restab>();
             ld.CommandTimeout = 300;
             var res = ld.edireport(Convert.ToInt32(consid), dateFrom, endDate).ToList();
 
-            foreach (var r in res.ToList())
+            foreach (var r in res)
             {
                 restab.Add(new restab()
                 {
-                    name = Convert.ToString(r.name).ToUpper(),
+                    name = r.name.ToUpper(),
                     bpno = r.bpno,
                     bef = r.BEFORE_DEDUCT_READ,
                     aft = r.AFTER_DEDUCT_READ,

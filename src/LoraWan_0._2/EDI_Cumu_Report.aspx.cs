@@ -29,9 +29,9 @@ namespace LoraWan_0._2
 
             if (!IsPostBack)
             {
-                string userlevel = Session["stateid"].ToString();
-                int id = Convert.ToInt32(Session["distid"].ToString());
-                if (id > 0)
+                string stateid = Session["stateid"].ToString();
+                int distid = Convert.ToInt32(Session["distid"].ToString());
+                if (distid > 0)
                 {
                     var liststates = from i in context.states
                                      where i.state_id == Convert.ToInt32(Session["stateid"].ToString())
@@ -79,19 +79,19 @@ namespace LoraWan_0._2
         public static List<restab> getdistdata(string consid, string fromto,string pincode)
         {
             SessionCheck.LoggedIn();
-            string frmdt = fromto.ToString().Substring(6, 4) + "-" + fromto.ToString().Substring(0, 2) + "-" + fromto.ToString().Substring(3, 2);
+            string frmdt = fromto.Substring(6, 4) + "-" + fromto.Substring(0, 2) + "-" + fromto.Substring(3, 2);
 
             loraDataContext context = new loraDataContext();
             List<restab> list = new List<restab>();
 
             DateTime dt = Convert.ToDateTime(frmdt + " 09:00");
 
-            List<EDICumlative_reportResult> resis = context.EDICumlative_report(consid, dt, pincode).ToList();
-            foreach (var i in resis.ToList())
+            List<EDICumlative_reportResult> rows = context.EDICumlative_report(consid, dt, pincode).ToList();
+            foreach (var i in rows)
             {
                 list.Add(new restab
                 {
-                    name = i.name.ToString().ToUpper(),
+                    name = i.name.ToUpper(),
                     bpno = i.bpno,
                     bef = i.BEFORE_DEDUCT_READ,
                     aft = i.AFTER_DEDUCT_READ,

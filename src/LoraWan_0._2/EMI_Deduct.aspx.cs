@@ -34,9 +34,9 @@ namespace LoraWan_0._2
 
             if (!IsPostBack)
             {
-                string userlevel = Session["stateid"].ToString();
-                int id = Convert.ToInt32(Session["distid"].ToString());
-                if (id > 0)
+                string stateid = Session["stateid"].ToString();
+                int distid = Convert.ToInt32(Session["distid"].ToString());
+                if (distid > 0)
                 {
                     var liststates = from i in context.states
                                      where i.state_id == Convert.ToInt32(Session["stateid"].ToString())
@@ -84,25 +84,21 @@ namespace LoraWan_0._2
         public static ArrayList getdistdata(string consid, string pincode,string fromto)
         {
             SessionCheck.LoggedIn();
-            DataTable latest = new DataTable();
-            DataTable cnter = new DataTable();
+            DataTable latest;
+            DataTable cnter;
             string[] cumparts = fromto.Split('-');
-            string from = cumparts[0].ToString().Substring(6, 4) + "-" + cumparts[0].ToString().Substring(0, 2) + "-" + cumparts[0].ToString().Substring(3, 2);
-            string to = cumparts[1].ToString().Substring(7, 4) + "-" + cumparts[1].ToString().Substring(1, 2) + "-" + cumparts[1].ToString().Substring(4, 2);
+            string from = cumparts[0].Substring(6, 4) + "-" + cumparts[0].Substring(0, 2) + "-" + cumparts[0].Substring(3, 2);
+            string to = cumparts[1].Substring(7, 4) + "-" + cumparts[1].Substring(1, 2) + "-" + cumparts[1].Substring(4, 2);
 
-            loraDataContext context = new loraDataContext();
             List<restab> list = new List<restab>();
             List<cntr> cntrl = new List<cntr>();
 
-            string frmdt = from;
-            string todt = to;
             SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["loraConnectionString"].ToString());
-            SqlCommand cmd = new SqlCommand();
-            cmd = new SqlCommand("emidedrep", con);
+            SqlCommand cmd = new SqlCommand("emidedrep", con);
             cmd.Parameters.AddWithValue("@consid", consid);
             cmd.Parameters.AddWithValue("@pincode", pincode);
-            cmd.Parameters.AddWithValue("@stdate", frmdt);
-            cmd.Parameters.AddWithValue("@eddate", todt);
+            cmd.Parameters.AddWithValue("@stdate", from);
+            cmd.Parameters.AddWithValue("@eddate", to);
             cmd.CommandType = CommandType.StoredProcedure;
             SqlDataAdapter da = new SqlDataAdapter(cmd);
             DataSet ds = new DataSet();

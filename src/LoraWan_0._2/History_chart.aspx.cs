@@ -27,7 +27,7 @@ namespace LoraWan_0._2
            
                 if (Session["id"] == null)
                 {
-                    // Redirect with the default endTrue ends the response here, so the session
+                    // Redirect with the default endResponse true ends the response here, so the session
                     // reads below never run for a visitor without an id.
                     Response.Redirect("login.aspx");
                 }
@@ -38,8 +38,8 @@ namespace LoraWan_0._2
                     string stateId = Session["stateid"].ToString();
                     // Throws if distid is missing from session or not numeric; a value of zero or
                     // less leaves all three choosers empty.
-                    int distidd = Convert.ToInt32(Session["distid"].ToString());
-                    if (distidd > 0)
+                    int distid = Convert.ToInt32(Session["distid"].ToString());
+                    if (distid > 0)
                     {
 
                         var states = from x in l.states

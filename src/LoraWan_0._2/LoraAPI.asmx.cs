@@ -26,14 +26,13 @@ namespace LoraWan_0._2
             loraDataContext ctx = new loraDataContext();
             Context.Response.Clear();
             Context.Response.ContentType = "application/json";
-            DataTable dt1 = new DataTable();
+            DataTable dt1;
             con.Open();
             cmd = new SqlCommand("sendCommissioning_api", con);
             cmd.CommandType = CommandType.StoredProcedure;
             SqlDataAdapter da = new SqlDataAdapter(cmd);
             DataSet ds = new DataSet();
             da.Fill(ds);
-            dt = new DataTable();
             dt = ds.Tables[0];
             dt1 = ds.Tables[1];
             con.Close();
@@ -51,14 +50,13 @@ namespace LoraWan_0._2
                     }
                     rows.Add(row);
                 }
-                Result_PD = serializer.Serialize(rows).ToString();
+                Result_PD = serializer.Serialize(rows);
                 Result_PD = "{ \"RecordSet\": " + Result_PD + "}";
             }
             var httpRequest = (HttpWebRequest)WebRequest.Create("http://erp-gateway.example:50000/RESTAdapter/CommissioningLoRa");
             httpRequest.Method = "POST";
             httpRequest.Headers.Add("Authorization", "Basic <BASE64_CREDENTIALS>");
-            string dummyData = Result_PD;
-            byte[] bytes = Encoding.UTF8.GetBytes(dummyData);
+            byte[] bytes = Encoding.UTF8.GetBytes(Result_PD);
             httpRequest.ContentType = "application/json";
             httpRequest.ContentLength = bytes.Length;
             Stream requestStream = httpRequest.GetRequestStream();
@@ -71,8 +69,7 @@ namespace LoraWan_0._2
             StreamReader reader = new StreamReader(dataStream);
             string strResponse = reader.ReadToEnd();
             resp.Close();
-            string s = strResponse;
-            dynamic dynObj = JsonConvert.DeserializeObject(s);
+            dynamic dynObj = JsonConvert.DeserializeObject(strResponse);
             string resp_tot_rec = Convert.ToString(dynObj["Total_Record"]).Replace("String ", "");
             string resp_succ_cnt = Convert.ToString(dynObj["Success_Count"]).Replace("String ", "");
             string resp_fail_cnt = Convert.ToString(dynObj["Failed_Count"]).Replace("String ", "");

@@ -90,7 +90,7 @@ namespace LoraWan_0._2
             {
                 var pdata = l.getmeterdata(roleid, "").ToList();
 
-                foreach (var pd in pdata.ToList())
+                foreach (var pd in pdata)
                 {
                     md.Add(new meterdet { devui = pd.devui, serial = pd.serial, type = pd.type });
                 }
@@ -100,7 +100,7 @@ namespace LoraWan_0._2
                 var orgid = HttpContext.Current.Session["orgid"].ToString();
                 var pdata = l.getmeterdata(roleid, orgid).ToList();
 
-                foreach (var pd in pdata.ToList())
+                foreach (var pd in pdata)
                 {
                     md.Add(new meterdet { devui = pd.devui, serial = pd.serial, type = pd.type });
                 }
@@ -133,12 +133,11 @@ namespace LoraWan_0._2
                     divorg.Visible = false;
                 }
 
-                var total = l.meter_masters.Where(x => x.devui == txtdevui.Value).Select(x => x.devui);
-                if (total.Any())
+                var existing = l.meter_masters.Where(x => x.devui == txtdevui.Value).Select(x => x.devui);
+                if (existing.Any())
                 {
 
                     StringBuilder sb = new StringBuilder();
-                    sb = new StringBuilder();
                     sb.Append(@"<script type='text/javascript'>");
                     sb.Append("$('#fail').html('" + "Meter DevEUI  Already exist" + "');");
                     sb.Append("$('#fail').show();");
@@ -151,7 +150,6 @@ namespace LoraWan_0._2
                 else
                 {
                     StringBuilder sb = new StringBuilder();
-                    sb = new StringBuilder();
                     sb.Append(@"<script type='text/javascript'>");
                     sb.Append("$('#succsess').html('" + "Meter DevEUI Validated Sucessfully" + "');");
                     sb.Append("$('#succsess').show();");
@@ -197,9 +195,9 @@ namespace LoraWan_0._2
             List<griddet> mdl = new List<griddet>();
             var pdata = l.getmeterdetail(deveui).ToList();
 
-            foreach (var pd in pdata.ToList())
+            foreach (var pd in pdata)
             {
-                mdl.Add(new griddet { devui = pd.devui, serial = pd.serial, id = Convert.ToInt32(pd.id), lrid = pd.LRID, appkey = pd.APPKEY, appui = pd.APPEUI });
+                mdl.Add(new griddet { devui = pd.devui, serial = pd.serial, id = pd.id, lrid = pd.LRID, appkey = pd.APPKEY, appui = pd.APPEUI });
             }
 
             return mdl;
@@ -218,7 +216,7 @@ namespace LoraWan_0._2
             {
                 var pdata = l.Search_getmeterdata(roleid, "", search).ToList();
 
-                foreach (var pd in pdata.ToList())
+                foreach (var pd in pdata)
                 {
                     md.Add(new meterdet { devui = pd.devui, serial = pd.serial, type = pd.type });
                 }
@@ -228,7 +226,7 @@ namespace LoraWan_0._2
                 var orgid = HttpContext.Current.Session["orgid"].ToString();
                 var pdata = l.Search_getmeterdata(roleid, orgid, search).ToList();
 
-                foreach (var pd in pdata.ToList())
+                foreach (var pd in pdata)
                 {
                     md.Add(new meterdet { devui = pd.devui, serial = pd.serial, type = pd.type });
                 }

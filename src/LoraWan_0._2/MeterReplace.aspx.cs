@@ -327,11 +327,9 @@ namespace LoraWan_0._2
         public static List<Meter> OldMeterDetailForReplace(string bpno)
         {
             SessionCheck.LoggedIn();
-            DataTable dt = new DataTable();
-            loraDataContext l = new loraDataContext();
             
             MeterReplace rep = new MeterReplace();
-            dt = rep.getMeterDetailForReplace(bpno);
+            DataTable dt = rep.getMeterDetailForReplace(bpno);
             List<Meter> s = new List<Meter>();
             foreach (DataRow dr in dt.Rows)
             {
@@ -410,7 +408,7 @@ namespace LoraWan_0._2
             List<comp_det> lst = new List<comp_det>();
             int roleid=Convert.ToInt32(HttpContext.Current.Session["roleid"].ToString());
             List<getReplaceMeterconsumerResult> det = l.getReplaceMeterconsumer().ToList();
-            foreach (var det1 in det.ToList())
+            foreach (var det1 in det)
             {
                 lst.Add(new comp_det()
                 {
@@ -420,9 +418,9 @@ namespace LoraWan_0._2
                     OldIndex = Convert.ToString(det1.OldIndex),
                     NewMeter = det1.NewMeter,
                     NewIndex = Convert.ToString(det1.NewIndex),
-                    ReplaceDateTime = Convert.ToString(det1.ReplaceDateTime),
+                    ReplaceDateTime = det1.ReplaceDateTime,
                     remain_gas = Convert.ToString(det1.RemainGas),
-                    reason=Convert.ToString(det1.reason)
+                    reason=det1.reason
                 });
 
             }
@@ -446,7 +444,7 @@ namespace LoraWan_0._2
         {
             SessionCheck.LoggedIn();
             loraDataContext l = new loraDataContext();
-            string istermuser = HttpContext.Current.Session["orgid"].ToString();
+            string orgid = HttpContext.Current.Session["orgid"].ToString();
             MeterReplace mr = new MeterReplace();
             mr.BPNO = bpno;
             mr.OldMeterNo = oldmeter;
@@ -472,7 +470,7 @@ namespace LoraWan_0._2
         {
             SessionCheck.LoggedIn();
             loraDataContext l = new loraDataContext();
-            string istermuser = HttpContext.Current.Session["orgid"].ToString();
+            string orgid = HttpContext.Current.Session["orgid"].ToString();
             var complaint = l.comp_resps.Where(x => x.comp_id ==Convert.ToInt32(hidden));
             if (complaint.Any())
             {
@@ -480,13 +478,13 @@ namespace LoraWan_0._2
             }
             else
             {
-                comp_resp objcus = new comp_resp();
-                objcus.responser_name = name;
-                objcus.reply_msg = sol;
-                objcus.comp_id = Convert.ToInt32(hidden);
-                objcus.reply_time = System.DateTime.Now;
+                comp_resp reply = new comp_resp();
+                reply.responser_name = name;
+                reply.reply_msg = sol;
+                reply.comp_id = Convert.ToInt32(hidden);
+                reply.reply_time = System.DateTime.Now;
                
-                l.comp_resps.InsertOnSubmit(objcus);
+                l.comp_resps.InsertOnSubmit(reply);
                 l.SubmitChanges();
                 return Convert.ToInt32(hidden);
             }

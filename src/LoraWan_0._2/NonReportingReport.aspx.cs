@@ -44,7 +44,7 @@ namespace LoraWan_0._2
             List<getmeterCOUNT> validateresult = new List<getmeterCOUNT>();
             foreach(var item in spdata.ToList())
             {
-                validateresult.Add(new getmeterCOUNT { DEVUI = item.DevEUI.ToString(),   meter = item.Meter_No.ToString(), repdt = item.Report_Time==null?"NA": item.Report_Time.Value.ToString("dd/MM/yyyy hh:mm tt"), ngdt = item.NG_Date == null ? "NA" : item.NG_Date.Value.ToString("dd/MM/yyyy hh:mm tt"), Lat = Convert.ToString(item.Lat), Lon=Convert.ToString(item.Lon), bpno=Convert.ToString(item.BPNo), addr =item.Address.ToUpper(), rssi = Convert.ToString(item.RSSI), snr = Convert.ToString(item.snr), fcnt = Convert.ToString(item.FCNT), batt = Convert.ToString(item.battery_status), elec = Convert.ToString(item.elec_battery) });
+                validateresult.Add(new getmeterCOUNT { DEVUI = item.DevEUI.ToString(),   meter = item.Meter_No.ToString(), repdt = item.Report_Time==null?"NA": item.Report_Time.Value.ToString("dd/MM/yyyy hh:mm tt"), ngdt = item.NG_Date == null ? "NA" : item.NG_Date.Value.ToString("dd/MM/yyyy hh:mm tt"), Lat = Convert.ToString(item.Lat), Lon=Convert.ToString(item.Lon), bpno=item.BPNo, addr =item.Address.ToUpper(), rssi = Convert.ToString(item.RSSI), snr = Convert.ToString(item.snr), fcnt = Convert.ToString(item.FCNT), batt = Convert.ToString(item.battery_status), elec = Convert.ToString(item.elec_battery) });
 
             }
             return validateresult;

@@ -39,22 +39,20 @@ namespace LoraWan_0._2
             recdate = DateTime.Now;
             recdate = recdate.AddDays(-1);
             string ReceiptDate = recdate.ToString();
-            string strLogoImgPath = Server.MapPath("images/logo.png");
             using (StringWriter sw = new StringWriter())
             {
                 using (HtmlTextWriter hw = new HtmlTextWriter(sw))
                 {
                     using (SqlConnection conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["loraConnectionString1"].ToString()))
                     {
-                        SqlCommand cmd = new SqlCommand();
-                        cmd = new SqlCommand("NON_REPORT_METER_MAIL", conn);
+                        SqlCommand cmd = new SqlCommand("NON_REPORT_METER_MAIL", conn);
                         cmd.CommandType = CommandType.StoredProcedure;
                       
-                        SqlDataAdapter cmd1 = new SqlDataAdapter(cmd);
-                        DataTable dt = new DataTable(), tan_dt = new DataTable();
+                        SqlDataAdapter da = new SqlDataAdapter(cmd);
+                        DataTable dt;
 
-                        DataSet p = new DataSet(); cmd1.Fill(p);
-                        dt = p.Tables[0];
+                        DataSet ds = new DataSet(); da.Fill(ds);
+                        dt = ds.Tables[0];
 
                         //Build the HTML Table string.
                         StringBuilder sb = new StringBuilder();

@@ -30,8 +30,7 @@ namespace LoraWan_0._2
 
         private void SendPDFEmail()
         {
-            string cur_date = DateTime.Now.AddDays(-1).ToString();
-            string img_path = Server.MapPath("images/logo.png");
+            string report_date = DateTime.Now.AddDays(-1).ToString();
             using (StringWriter sw = new StringWriter())
             {
                 using (HtmlTextWriter hw = new HtmlTextWriter(sw))
@@ -39,21 +38,20 @@ namespace LoraWan_0._2
                     #region fetch data
 
                     SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["loraConnectionString1"].ToString());
-                    SqlCommand cmd = new SqlCommand();
-                    cmd = new SqlCommand("PendingRechargeMail_obdavio", con);
+                    SqlCommand cmd = new SqlCommand("PendingRechargeMail_obdavio", con);
 
                     cmd.CommandType = CommandType.StoredProcedure;
                     SqlDataAdapter da = new SqlDataAdapter(cmd);
 
-                    DataTable dt = new DataTable();
-                    DataTable dt1 = new DataTable();
+                    DataTable dt;
+                    DataTable dt1;
 
                     DataSet ds = new DataSet();
 
                     da.Fill(ds);
                     dt = ds.Tables[0];
                     dt1 = ds.Tables[1];
-                    string h = dt1.Rows[0][0].ToString();
+                    string total = dt1.Rows[0][0].ToString();
 
                     #endregion
 
@@ -62,12 +60,12 @@ namespace LoraWan_0._2
 
                     StringBuilder sb = new StringBuilder();
                     sb.Append(@"<table width='100%' cellspacing='0' cellpadding='2'>");
-                    sb.Append("<tr><td align='center' style='background-color: #18B5F0' colspan = '2'><b> Unsuccessful Recharge Report - " + Convert.ToDateTime(cur_date).ToString("dd/MM/yyy") + "</b></td></tr>");
+                    sb.Append("<tr><td align='center' style='background-color: #18B5F0' colspan = '2'><b> Unsuccessful Recharge Report - " + Convert.ToDateTime(report_date).ToString("dd/MM/yyy") + "</b></td></tr>");
                     sb.Append("<tr><td colspan = '2'></td></tr>");
                     sb.Append("<tr><td><b> Total Unsuccessful Recharge: </b>");
-                    sb.Append(h);
+                    sb.Append(total);
                     sb.Append("</td><td><b>Date: </b>");
-                    sb.Append(Convert.ToDateTime(cur_date).ToString("dd/MM/yyy"));
+                    sb.Append(Convert.ToDateTime(report_date).ToString("dd/MM/yyy"));
                     sb.Append(" </td></tr>");
                     sb.Append("</table>");
                     sb.Append("<br />");
@@ -123,14 +121,14 @@ namespace LoraWan_0._2
                         mm.CC.Add("contact2@company.example");
                         mm.CC.Add("contact3@company.example");
                         mm.From = ma;
-                        mm.Subject = "Unsuccessful Downlink Status - " + Convert.ToDateTime(cur_date).ToString("dd/MM/yyy");
+                        mm.Subject = "Unsuccessful Downlink Status - " + Convert.ToDateTime(report_date).ToString("dd/MM/yyy");
                         mm.IsBodyHtml = true;
                         smc.Host = "smtp.mailer.example";
                         smc.Port = 25;
                         smc.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;
                         smc.Credentials = new System.Net.NetworkCredential("info@mailer.example", ConfigurationManager.AppSettings["SmtpPassword:smtp.mailer.example"]);
                         mm.Body = "<html><body><table width='550' border='0' cellspacing='0' cellpadding='5'><tr><td>Dear Sir,<br><br><b>Greetings of the Day !</b><br><br> This is an Automated Mail.<br> <b>" + dt1.Rows[0][0].ToString() + "</b> Unsuccessful Recharge For details, find attached file.</td></table></body></html>";
-                        mm.Attachments.Add(new Attachment(new MemoryStream(bytes), "Unsuccessful Recharge Report  (" + Convert.ToDateTime(cur_date).ToString("dd/MM/yyy") + ").pdf"));
+                        mm.Attachments.Add(new Attachment(new MemoryStream(bytes), "Unsuccessful Recharge Report  (" + Convert.ToDateTime(report_date).ToString("dd/MM/yyy") + ").pdf"));
                         smc.Send(mm);
                         mm.Dispose();
 

@@ -40,8 +40,8 @@ namespace LoraWan_0._2
             SessionCheck.LoggedIn();
             loraDataContext obj = new loraDataContext();
             List<det> lst = new List<det>();
-            var dt = obj.pendencies.Select(x => x).OrderByDescending(x => x.dbdatetime);
-            foreach (var dr in dt.ToList())
+            var rows = obj.pendencies.OrderByDescending(x => x.dbdatetime);
+            foreach (var dr in rows.ToList())
             {
                 lst.Add(new det()
                 {
@@ -51,7 +51,7 @@ namespace LoraWan_0._2
                     comp = Convert.ToString(dr.completed),
                     dt = dr.dbdatetime == null?"NA": dr.dbdatetime.Value.ToString("dd/MM/yyyy"),
                     pend = Convert.ToString(dr.pending),
-                    rem = Convert.ToString(dr.remark)
+                    rem = dr.remark
 
                 });
             }
@@ -65,11 +65,11 @@ namespace LoraWan_0._2
             int PreviousPending=0;
             int total=0;
             int pending=0;
-            var maxId = dc.pendencies.Select(x => x).OrderByDescending(x => x.dbdatetime).Take(1);
+            var latest = dc.pendencies.OrderByDescending(x => x.dbdatetime).Take(1);
 
-            if (maxId.Any())
+            if (latest.Any())
             {
-                   PreviousPending = Convert.ToInt32(maxId.Max(x => x.pending));
+                   PreviousPending = Convert.ToInt32(latest.Max(x => x.pending));
                 total = PreviousPending + Convert.ToInt32(al);
                   pending = total - Convert.ToInt32(comp);
             }
@@ -82,10 +82,10 @@ namespace LoraWan_0._2
             pendency d = new pendency();
            
             d.alloted = Convert.ToInt32(al);
-            d.prev_pend = Convert.ToInt32(PreviousPending);
-            d.total = Convert.ToInt32(total);
+            d.prev_pend = PreviousPending;
+            d.total = total;
             d.completed = Convert.ToInt32(comp);
-            d.pending = Convert.ToInt32(pending);
+            d.pending = pending;
             d.remark = rem;
             d.dbdatetime = DateTime.Now;
             

@@ -53,8 +53,8 @@ namespace LoraWan_0._2
             SessionCheck.LoggedIn();
             loraDataContext db;
             db = new loraDataContext();
-            var ins = db.ELVEVIO_Rech_Dets.Where(o => o.id == Convert.ToInt32(id)).FirstOrDefault();
-            db.ELVEVIO_Rech_Dets.DeleteOnSubmit(ins);
+            var rech = db.ELVEVIO_Rech_Dets.Where(o => o.id == Convert.ToInt32(id)).FirstOrDefault();
+            db.ELVEVIO_Rech_Dets.DeleteOnSubmit(rech);
             db.SubmitChanges();
             return 1;
         }
@@ -149,7 +149,6 @@ namespace LoraWan_0._2
 
             loraDataContext db;
             db = new loraDataContext();
-            string o = Convert.ToString(System.Web.HttpContext.Current.Session["orgid"]);
 
             DateTime payment_date = Convert.ToDateTime(paydt);
             if (payment_date > DateTime.Now)
@@ -175,33 +174,33 @@ namespace LoraWan_0._2
 
 
 
-                ELVEVIO_Rech_Det ds = new ELVEVIO_Rech_Det();
+                ELVEVIO_Rech_Det rech = new ELVEVIO_Rech_Det();
 
-                ds.GPART = bpno;
-                ds.DUEDT = duedt;
-                ds.DUE_AMNT = Convert.ToString(Convert.ToDouble(amt));
-                ds.PAY_DT = paydt;
-                ds.PAYMENT_TIME = time;
-                ds.TRANSACTION_ID = trbsid;
-                ds.flag = false;
-                ds.type = 'M';
-                ds.dbdttime = DateTime.Now;
-                db.ELVEVIO_Rech_Dets.InsertOnSubmit(ds);
+                rech.GPART = bpno;
+                rech.DUEDT = duedt;
+                rech.DUE_AMNT = Convert.ToString(Convert.ToDouble(amt));
+                rech.PAY_DT = paydt;
+                rech.PAYMENT_TIME = time;
+                rech.TRANSACTION_ID = trbsid;
+                rech.flag = false;
+                rech.type = 'M';
+                rech.dbdttime = DateTime.Now;
+                db.ELVEVIO_Rech_Dets.InsertOnSubmit(rech);
 
                 db.SubmitChanges();
 
-                return ds.id;
+                return rech.id;
             }
             else
             {
-                var ds = db.ELVEVIO_Rech_Dets.SingleOrDefault(x => x.id == Convert.ToInt32(hidden));
-                ds.GPART = bpno;
-                ds.DUEDT = duedt;
-                ds.DUE_AMNT = amt;
-                ds.PAY_DT = paydt;
-                ds.PAYMENT_TIME = time;
-                ds.TRANSACTION_ID = trbsid;
-                ds.type = 'M';
+                var rech = db.ELVEVIO_Rech_Dets.SingleOrDefault(x => x.id == Convert.ToInt32(hidden));
+                rech.GPART = bpno;
+                rech.DUEDT = duedt;
+                rech.DUE_AMNT = amt;
+                rech.PAY_DT = paydt;
+                rech.PAYMENT_TIME = time;
+                rech.TRANSACTION_ID = trbsid;
+                rech.type = 'M';
                 db.SubmitChanges();
                 return Convert.ToInt32(hidden);
             }

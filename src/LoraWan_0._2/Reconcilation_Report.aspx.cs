@@ -33,29 +33,29 @@ namespace LoraWan_0._2
 
                 if (distid > 0)
                 {
-                    var ddlstated = (from x in l.states where x.state_id == Convert.ToInt32(Session["stateid"].ToString()) orderby x.state_name select x);
+                    var states = (from x in l.states where x.state_id == Convert.ToInt32(Session["stateid"].ToString()) orderby x.state_name select x);
 
-                        if (ddlstated.Any())
+                        if (states.Any())
                     {
-                        ddlstate.DataSource = ddlstated.ToList();
+                        ddlstate.DataSource = states.ToList();
                         ddlstate.DataTextField = "state_name";
                         ddlstate.DataValueField = "state_id";
                         ddlstate.DataBind();
                     }
-                    var dll = (from x in l.DistricMasters where x.Id == Convert.ToInt32(Session["distid"].ToString()) orderby x.Distric_Name select x);
+                    var districts = (from x in l.DistricMasters where x.Id == Convert.ToInt32(Session["distid"].ToString()) orderby x.Distric_Name select x);
 
-                    if (dll.Any())
+                    if (districts.Any())
                     {
-                        ddldistric.DataSource = dll.ToList();
+                        ddldistric.DataSource = districts.ToList();
                         ddldistric.DataTextField = "Distric_Name";
                         ddldistric.DataValueField = "Id";
                         ddldistric.DataBind();
                     }
-                    var ar = (from x in l.Area_tbls where x.dist_id == Convert.ToInt32(Session["distid"].ToString()) orderby x.Name select x);
+                    var areas = (from x in l.Area_tbls where x.dist_id == Convert.ToInt32(Session["distid"].ToString()) orderby x.Name select x);
 
-                    if (ar.Any())
+                    if (areas.Any())
                     {
-                        ddlarea.DataSource = ar.ToList();
+                        ddlarea.DataSource = areas.ToList();
                         ddlarea.DataTextField = "Name";
                         ddlarea.DataValueField = "pincode";
                         ddlarea.DataBind();
@@ -104,10 +104,10 @@ namespace LoraWan_0._2
             loraDataContext l1 = new loraDataContext();
             List<ddldata> validateresult = new List<ddldata>();
 
-                var consumerdata = (from x in l1.Area_tbls where x.dist_id == Convert.ToInt32(distid) orderby x.Name select new { x.pincode, x.Name });
-                foreach (var item in consumerdata.ToList())
+                var areas = (from x in l1.Area_tbls where x.dist_id == Convert.ToInt32(distid) orderby x.Name select new { x.pincode, x.Name });
+                foreach (var item in areas.ToList())
                 {
-                    validateresult.Add(new ddldata { name = item.Name.ToUpper(),id = Convert.ToString(item.pincode) });
+                    validateresult.Add(new ddldata { name = item.Name.ToUpper(),id = item.pincode });
                 }
             return validateresult;
         }
@@ -118,8 +118,8 @@ namespace LoraWan_0._2
             SessionCheck.LoggedIn();
             loraDataContext l1 = new loraDataContext();
             List<ddldata> validateresult = new List<ddldata>();
-            var consumerdata = (from x in l1.DistricMasters where x.StateId == Convert.ToInt32(stateid) orderby x.Distric_Name select x);
-            foreach (var item in consumerdata.ToList())
+            var districts = (from x in l1.DistricMasters where x.StateId == Convert.ToInt32(stateid) orderby x.Distric_Name select x);
+            foreach (var item in districts.ToList())
             {
                 validateresult.Add(new ddldata { name = item.Distric_Name.ToUpper(), id = Convert.ToString(item.Id) });
             }
@@ -132,8 +132,8 @@ namespace LoraWan_0._2
             SessionCheck.LoggedIn();
             loraDataContext l1 = new loraDataContext();
             List<ddldata> validateresult = new List<ddldata>();
-            var consumerdata = (from x in l1.states select x).OrderBy(x => x.state_name);
-                foreach (var item in consumerdata.ToList())
+            var states = (from x in l1.states select x).OrderBy(x => x.state_name);
+                foreach (var item in states.ToList())
                 {
                     validateresult.Add(new ddldata { name = item.state_name.ToUpper(), id = Convert.ToString(item.state_id) });
                 }
@@ -145,17 +145,17 @@ namespace LoraWan_0._2
         {
             SessionCheck.LoggedIn();
 
-            string[] chars = fromto.Split('-');
-            string from = chars[0].ToString();
-            string to = chars[1].ToString();
+            string[] dates = fromto.Split('-');
+            string from = dates[0];
+            string to = dates[1];
             loraDataContext l1 = new loraDataContext();
             List<edidet> validateresult = new List<edidet>();
             l1.CommandTimeout = 300;
             var data = l1.recon_report(pincode, consid, from, to).ToList();
 
-            foreach (var item in data.ToList())
+            foreach (var item in data)
             {
-                validateresult.Add(new edidet { name = item.name.ToString().ToUpper(), bpno = item.bpno, unit = item.gas.ToString(), debitdttime = item.debitdttime==null?"NA":item.debitdttime.Value.ToString("MM/dd/yyyy"), creditdttime = item.creditdttime == null ?"NA":item.creditdttime.Value.ToString("MM/dd/yyyy"), meterno = item.serial.ToString() });
+                validateresult.Add(new edidet { name = item.name.ToUpper(), bpno = item.bpno, unit = item.gas.ToString(), debitdttime = item.debitdttime==null?"NA":item.debitdttime.Value.ToString("MM/dd/yyyy"), creditdttime = item.creditdttime == null ?"NA":item.creditdttime.Value.ToString("MM/dd/yyyy"), meterno = item.serial.ToString() });
             }
 
             return validateresult;

@@ -69,15 +69,15 @@ namespace LoraWan_0._2
             loraDataContext context = new loraDataContext();
             List<getmeterCOUNT> list = new List<getmeterCOUNT>();
 
-            List<GETPINGEDDATA_mailResult> resis = context.GETPINGEDDATA_mail(frmdt,stodt).ToList();
+            List<GETPINGEDDATA_mailResult> rows = context.GETPINGEDDATA_mail(frmdt,stodt).ToList();
             getmeterCOUNT res;
-            foreach (var i in resis.ToList())
+            foreach (var i in rows)
             {
                 res = new getmeterCOUNT();
                 res.DEVUI = i.devui.ToString();
                 res.METERNO = i.serial.ToString();
-                res.name = Convert.ToString(i.name).ToUpper();
-                res.bpno = Convert.ToString(i.bpno);
+                res.name = i.name.ToUpper();
+                res.bpno = i.bpno;
 
 
                 res.dttime = i.DBDATETIME.HasValue ? i.DBDATETIME.Value.ToString("dd/MM/yyyy hh:mm tt") : "NA";

@@ -26,11 +26,11 @@ namespace LoraWan_0._2
             loraDataContext l = new loraDataContext();
             List<statedet> sd = new List<statedet>();
 
-            var query = l.states.Select(x => x);
+            var query = l.states;
             var query1 = query.OrderBy(y => y.state_name).ToList();
             if (query1.Any())
             {
-                foreach (var item in query1.ToList())
+                foreach (var item in query1)
                 {
                     sd.Add(new statedet { statename = item.state_name, id = Convert.ToString(item.state_id) });
                 }
@@ -77,8 +77,8 @@ namespace LoraWan_0._2
                 else
                 {
 
-                    var query = l.states.SingleOrDefault(x => x.state_id == Convert.ToInt32(hidden));
-                    query.state_name = state;
+                    var st = l.states.SingleOrDefault(x => x.state_id == Convert.ToInt32(hidden));
+                    st.state_name = state;
                     l.SubmitChanges();
                     return Convert.ToInt32(hidden);
                 }

@@ -13,14 +13,14 @@ namespace LoraWan_0._2
         loraDataContext l = new loraDataContext();
         protected void Page_Load(object sender, EventArgs e)
         {
-            var un = from x in l.Complaints
-                     join y in l.user_webapis on x.uid equals y.ID
-                     select new
-                     {
-                         ID = y.ID,
-                         uid = y.uid
-                     };
-            var q = un.Distinct().OrderBy(x => x.uid);
+            var users = from x in l.Complaints
+                        join y in l.user_webapis on x.uid equals y.ID
+                        select new
+                        {
+                            ID = y.ID,
+                            uid = y.uid
+                        };
+            var q = users.Distinct().OrderBy(x => x.uid);
             if (q.Any())
             {
                 ddl_usr.DataSource = q.ToList();
@@ -38,8 +38,8 @@ namespace LoraWan_0._2
             loraDataContext ld = new loraDataContext();
             string[] dates = fromto.Split('-');
 
-            string dateFrom = dates[0].ToString().Substring(6, 4) + "-" + dates[0].ToString().Substring(0, 2) + "-" + dates[0].ToString().Substring(3, 2) + " 00:00";
-            string endDate = dates[1].ToString().Substring(7, 4) + "-" + dates[1].ToString().Substring(1, 2) + "-" + dates[1].ToString().Substring(4, 2) + " 23:59";
+            string dateFrom = dates[0].Substring(6, 4) + "-" + dates[0].Substring(0, 2) + "-" + dates[0].Substring(3, 2) + " 00:00";
+            string endDate = dates[1].Substring(7, 4) + "-" + dates[1].Substring(1, 2) + "-" + dates[1].Substring(4, 2) + " 23:59";
 
             var res = ld.userwise_comp_reso(Convert.ToInt32(usrid), dateFrom, endDate);
 
@@ -48,15 +48,15 @@ namespace LoraWan_0._2
             {
                 restab.Add(new getmeterCOUNT()
                 {
-                    bpno = Convert.ToString(r.bpno),
-                    meter = Convert.ToString(r.serial),
-                    comp_time = Convert.ToString(r.comp_time),
-                    resp_time = Convert.ToString(r.resp_time),
-                    name = Convert.ToString(r.name).ToUpper(),
-                    descr = Convert.ToString(r.descr),
-                    subj = Convert.ToString(r.subject),
-                    sendr = Convert.ToString(r.sender_name).ToUpper(),
-                    resp_name = Convert.ToString(r.res_name).ToUpper()
+                    bpno = r.bpno,
+                    meter = r.serial,
+                    comp_time = r.comp_time,
+                    resp_time = r.resp_time,
+                    name = r.name.ToUpper(),
+                    descr = r.descr,
+                    subj = r.subject,
+                    sendr = r.sender_name.ToUpper(),
+                    resp_name = r.res_name.ToUpper()
 
                 });
             }

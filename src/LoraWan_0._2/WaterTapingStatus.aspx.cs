@@ -56,9 +56,9 @@ namespace LoraWan_0._2
         public static List<consumer> fetchConsumerForWatertaping()
         {
             SessionCheck.LoggedIn();
-            loraDataContext odcclinq = new loraDataContext();
+            loraDataContext db = new loraDataContext();
             List<consumer> lst = new List<consumer>();
-            var data = odcclinq.fetchConsumerForWatertaping();
+            var data = db.fetchConsumerForWatertaping();
             foreach (var dr in data.ToList())
             {
                 lst.Add(new consumer()
@@ -75,9 +75,9 @@ namespace LoraWan_0._2
         public static List<watertapingstatus> waterstatus(string bpno, string status)
         {
             SessionCheck.LoggedIn();
-            loraDataContext odcclinq = new loraDataContext();
+            loraDataContext db = new loraDataContext();
             List<watertapingstatus> lst = new List<watertapingstatus>();
-            var data = odcclinq.InsWaterTapingStatus(bpno, Convert.ToInt32(status));
+            var data = db.InsWaterTapingStatus(bpno, Convert.ToInt32(status));
             foreach (var dr in data.ToList())
             {
                 lst.Add(new watertapingstatus()

@@ -25,7 +25,7 @@ namespace LoraWan_0._2
 
         private void SendPDFEmail()
         {
-            var filesave = DateTime.Now.ToString();
+            var report_date = DateTime.Now.ToString();
             using (StringWriter sw = new StringWriter())
             {
                 using (HtmlTextWriter hw = new HtmlTextWriter(sw))
@@ -33,32 +33,30 @@ namespace LoraWan_0._2
                     try
                     {
                         SqlConnection sqlConn;
-                        string ConnString = ConfigurationManager.ConnectionStrings["loraConnectionString1"].ToString();
-                        sqlConn = new SqlConnection(ConnString);
-                        SqlCommand sqlcmd = new SqlCommand();
-                        sqlcmd = new SqlCommand("zero_cons_mail", sqlConn);
+                        sqlConn = new SqlConnection(ConfigurationManager.ConnectionStrings["loraConnectionString1"].ToString());
+                        SqlCommand sqlcmd = new SqlCommand("zero_cons_mail", sqlConn);
                         sqlcmd.CommandType = CommandType.StoredProcedure;
 
                         SqlDataAdapter da = new SqlDataAdapter(sqlcmd);
-                        DataTable dt = new DataTable();
-                        DataTable dt1 = new DataTable();
+                        DataTable dt;
+                        DataTable dt1;
                         DataSet ds = new DataSet();
                         da.Fill(ds);
                         dt = ds.Tables[0];
                         dt1 = ds.Tables[1];
 
-                        string p1 = "";
+                        string total = "";
                         if (dt.Rows.Count > 0)
                         {
-                            p1 = dt1.Rows[0][0].ToString();
+                            total = dt1.Rows[0][0].ToString();
                             StringBuilder sb = new StringBuilder();
                             sb.Append("<table width='100%' cellspacing='0' cellpadding='2'>");
-                            sb.Append("<tr><td align='center' style='background-color: #18B5F0' colspan = '2'><b>Zero Consumption for 5 Consecutive days - " + Convert.ToDateTime(filesave).ToString("dd/MM/yyy") + "</b></td></tr>");
+                            sb.Append("<tr><td align='center' style='background-color: #18B5F0' colspan = '2'><b>Zero Consumption for 5 Consecutive days - " + Convert.ToDateTime(report_date).ToString("dd/MM/yyy") + "</b></td></tr>");
                             sb.Append("<tr><td colspan = '2'></td></tr>");
                             sb.Append("<tr><td><b>Total Pending Recharge: </b>");
-                            sb.Append(p1);
+                            sb.Append(total);
                             sb.Append("</td><td><b>Date: </b>");
-                            sb.Append(Convert.ToDateTime(filesave).ToString("dd/MM/yyy"));
+                            sb.Append(Convert.ToDateTime(report_date).ToString("dd/MM/yyy"));
                             sb.Append(" </td></tr>");
                             sb.Append("</table>");
                             sb.Append("<br />");
@@ -108,7 +106,7 @@ namespace LoraWan_0._2
                                 mm.To.Add("field.manager@company.example");
                                 mm.CC.Add("meters@company.example");
                                 mm.From = fromAddress;
-                                mm.Subject = "Zero Consumption for 5 Consecutive days - " + Convert.ToDateTime(filesave).ToString("dd/MM/yyy");
+                                mm.Subject = "Zero Consumption for 5 Consecutive days - " + Convert.ToDateTime(report_date).ToString("dd/MM/yyy");
                                 mm.IsBodyHtml = true;
                                 smtp.Host = "mail.company.example";
                                 smtp.Port = 25;
@@ -121,7 +119,7 @@ namespace LoraWan_0._2
                                                       "</table>" +
                                                       "</body></html>"; 
 
-                                mm.Attachments.Add(new System.Net.Mail.Attachment(new MemoryStream(bytes), "Zero Consumption for 5 Consecutive days  (" + Convert.ToDateTime(filesave).ToString("dd/MM/yyy") + ").pdf"));
+                                mm.Attachments.Add(new System.Net.Mail.Attachment(new MemoryStream(bytes), "Zero Consumption for 5 Consecutive days  (" + Convert.ToDateTime(report_date).ToString("dd/MM/yyy") + ").pdf"));
                                 smtp.Send(mm);
                                 mm.Dispose();
                             }

@@ -113,10 +113,10 @@ namespace LoraWan_0._2
 
            
 
-            var querystate = l.Area_tbls.Where(x => x.dist_id == Convert.ToInt32(distid)).OrderBy(x => x.Name);
-            foreach (var item in querystate.ToList())
+            var queryarea = l.Area_tbls.Where(x => x.dist_id == Convert.ToInt32(distid)).OrderBy(x => x.Name);
+            foreach (var item in queryarea.ToList())
             {
-                ddl.Add(new ddldata { name = item.Name.ToUpper(), id = Convert.ToString(item.pincode) });
+                ddl.Add(new ddldata { name = item.Name.ToUpper(), id = item.pincode });
             }
 
 
@@ -129,8 +129,8 @@ namespace LoraWan_0._2
             loraDataContext l = new loraDataContext();
             List<ddldata> ddl = new List<ddldata>();
 
-            var querystate = l.DistricMasters.Where(x => x.StateId == Convert.ToInt32(stateid)).OrderBy(x => x.Distric_Name);
-            foreach (var item in querystate.ToList())
+            var querydist = l.DistricMasters.Where(x => x.StateId == Convert.ToInt32(stateid)).OrderBy(x => x.Distric_Name);
+            foreach (var item in querydist.ToList())
             {
                 ddl.Add(new ddldata { name = item.Distric_Name.ToUpper(), id = Convert.ToString(item.Id) });
             }
@@ -145,7 +145,7 @@ namespace LoraWan_0._2
             loraDataContext l = new loraDataContext();
             List<ddldata> ddl = new List<ddldata>();
 
-            var querystate = l.states.Select(x => x).OrderBy(x => x.state_name);
+            var querystate = l.states.OrderBy(x => x.state_name);
             foreach (var item in querystate.ToList())
             {
                 ddl.Add(new ddldata { name = item.state_name.ToUpper(), id = Convert.ToString(item.state_id) });
@@ -173,17 +173,17 @@ namespace LoraWan_0._2
             SessionCheck.LoggedIn();
             SessionCheck.OwnConsumer(consid);
             string[] strarr = fromto.Split('-');
-            string fromdate = strarr[0].ToString();
-            string todate = strarr[1].ToString();
+            string fromdate = strarr[0];
+            string todate = strarr[1];
 
 
             loraDataContext l = new loraDataContext();
             List<restab> rtab = new List<restab>();
             l.CommandTimeout = 300;
             var queryitem = l.edireport(Convert.ToInt32(consid), fromdate, todate).ToList();
-            foreach (var item in queryitem.ToList())
+            foreach (var item in queryitem)
             {
-                rtab.Add(new restab { name = Convert.ToString(item.name).ToUpper(), bpno = item.bpno, bef = item.BEFORE_DEDUCT_READ, aft = item.AFTER_DEDUCT_READ, ded = Convert.ToString(item.deduct_read), perday = item.per_day_amnt.ToString(), dttm = item.dttime == null ? "NA" : item.dttime.Value.ToString("dd/MM/yyyy hh:mm tt") });
+                rtab.Add(new restab { name = item.name.ToUpper(), bpno = item.bpno, bef = item.BEFORE_DEDUCT_READ, aft = item.AFTER_DEDUCT_READ, ded = Convert.ToString(item.deduct_read), perday = item.per_day_amnt.ToString(), dttm = item.dttime == null ? "NA" : item.dttime.Value.ToString("dd/MM/yyyy hh:mm tt") });
             }
             return rtab;
         }

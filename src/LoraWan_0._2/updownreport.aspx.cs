@@ -95,26 +95,26 @@ namespace LoraWan_0._2
             SessionCheck.OwnConsumer(consid);
 
             string[] data = fromto.Split('-');
-            string dfrom = data[0].ToString();
-            string dto =data[1].ToString();
+            string dfrom = data[0];
+            string dto =data[1];
 
             loraDataContext ldc = new loraDataContext();
             List<restab> res = new List<restab>();
             ldc.CommandTimeout = 300;
             List<getuplinkResult> fetch = ldc.getuplink(Convert.ToInt32(consid), dfrom, dto).ToList();
-            foreach (var z in fetch.ToList())
+            foreach (var z in fetch)
             {
                 res.Add(new restab()
                 {
-                    name = z.name.ToString().ToUpper(),
+                    name = z.name.ToUpper(),
                     bpno = z.bpno,
-                    meter = Convert.ToString(z.serial),
-                    dev = Convert.ToString(z.devui),
-                    payload = Convert.ToString(z.payload_data),
+                    meter = z.serial,
+                    dev = z.devui,
+                    payload = z.payload_data,
                     fcnt = Convert.ToString(z.fcnt),
                     rssi = Convert.ToString(z.rssi),
                     sf = Convert.ToString(z.sf_used),
-                    payload_id = Convert.ToString(z.payload_id),
+                    payload_id = z.payload_id,
                     dttime = !z.dttime.HasValue ? "NA" : z.dttime.Value.ToString("dd/MM/yyyy hh:mm tt")
 
                 });
@@ -132,26 +132,26 @@ namespace LoraWan_0._2
             SessionCheck.OwnConsumer(consid);
 
             string[] data = fromto.Split('-');
-            string dfrom = data[0].ToString();
-            string dto = data[1].ToString();
+            string dfrom = data[0];
+            string dto = data[1];
 
             loraDataContext ldc = new loraDataContext();
             List<restab> res = new List<restab>();
             ldc.CommandTimeout = 300;
             List<getdownlinkResult> fetch = ldc.getdownlink(Convert.ToInt32(consid), dfrom, dto).ToList();
 
-            foreach (var z in fetch.ToList())
+            foreach (var z in fetch)
             {
                 res.Add(new restab()
                 {
-                    name = z.name.ToString().ToUpper(),
+                    name = z.name.ToUpper(),
                     bpno = z.bpno,
-                    meter = Convert.ToString(z.serial),
-                    dev = Convert.ToString(z.devui),
-                    payload = Convert.ToString(z.req_code),
-                    req_name = Convert.ToString(z.req_name),
-                    Resp_msg = Convert.ToString(z.Resp_msg),
-                    payload_id = Convert.ToString(z.Resp_id),
+                    meter = z.serial,
+                    dev = z.devui,
+                    payload = z.req_code,
+                    req_name = z.req_name,
+                    Resp_msg = z.Resp_msg,
+                    payload_id = z.Resp_id,
                     dttime = !z.req_time.HasValue ? "NA" : z.req_time.Value.ToString("dd/MM/yyyy hh:mm tt")
 
                 });
