@@ -2,7 +2,7 @@
  * LoraWan_brinonex.c -- STAND-IN for the vendor's Windows-only meter-command
  * library "LoraWan_brinonex.dll", so the Web Forms pages can run under Mono on
  * Linux.  It was written for this project from how the C# code calls the DLL
- * (005_LoraWannew01/src/WebForm1.aspx.cs, src/GasRechargeWebProj/
+ * (src/LoraWan_new_0._1/WebForm1.aspx.cs, src/GasRechargeWebProj/
  * WebForm1.aspx.cs and LoraAPI.asmx.cs).
  * It is NOT the vendor's frame format: the frames below are our own invention
  * (CJ/T 188-like layout), good for exercising the UI, not for talking to a
