@@ -14,10 +14,10 @@ namespace LoraWan_new_0._1
         public static extern short CreditPTC(string MeterNo, string UserNo, int ChargeSerialNum,int PurchaseAmount, string RunKey, int S,int PTCType, ref IntPtr returnSystemValue, out int Length);
 
         [DllImport("LoraWan_brinonex.dll", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
-        public static extern void CloseValve(string MeterNo, int S, int intPTCType, ref IntPtr IntPtrreturnSystemValue, out int Length);
+        public static extern void CloseValve(string MeterNo, int S, int PTCType, ref IntPtr returnSystemValue, out int Length);
 
         [DllImport("LoraWan_brinonex.dll", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
-        public static extern void OpenValve(string MeterNo, int S, int intPTCType, ref IntPtr IntPtrreturnSystemValue, out int Length);
+        public static extern void OpenValve(string MeterNo, int S, int PTCType, ref IntPtr returnSystemValue, out int Length);
 
         [DllImport("LoraWan_brinonex.dll", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
         static extern void UserNo(string MeterNo, int S, string FUserNo, int PTCType, ref IntPtr returnSystemValue,  out int length);
@@ -55,34 +55,32 @@ namespace LoraWan_new_0._1
         protected void Button1_Click(object sender, EventArgs e)
         {
             string temp = "";
-            byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
             IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
-                CreditPTC(TB_MeterNO.Text.ToString().Trim(), TB_UserNo.Text.ToString().Trim(), int.Parse((TB_BuyNum.Text.ToString())), int.Parse(TB_buyGas.Text.ToString()), TB_Runkey.Text.ToString(), int.Parse((TB_S.Text.ToString())), 0, ref recvdata, out dwDataLen);
-                string r1 = Marshal.PtrToStringAnsi(recvdata);
+                CreditPTC(TB_MeterNO.Text.Trim(), TB_UserNo.Text.Trim(), int.Parse(TB_BuyNum.Text), int.Parse(TB_buyGas.Text), TB_Runkey.Text, int.Parse(TB_S.Text), 0, ref recvdata, out dwDataLen);
                 byte[] recBytes = new byte[dwDataLen];
-                var ls = new StringBuilder();
+                var stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
 
-                TB_Show.Text = "Infrared: " + ls.ToString() + "\r\n";
+                TB_Show.Text = "Infrared: " + stringBuilder.ToString() + "\r\n";
 
 
-                CreditPTC(TB_MeterNO.Text.ToString().Trim(), TB_UserNo.Text.ToString().Trim(), int.Parse((TB_BuyNum.Text.ToString())), int.Parse(TB_buyGas.Text.ToString()), TB_Runkey.Text.ToString(), int.Parse((TB_S.Text.ToString())), 1, ref recvdata, out dwDataLen);
+                CreditPTC(TB_MeterNO.Text.Trim(), TB_UserNo.Text.Trim(), int.Parse(TB_BuyNum.Text), int.Parse(TB_buyGas.Text), TB_Runkey.Text, int.Parse(TB_S.Text), 1, ref recvdata, out dwDataLen);
                 recBytes = new byte[dwDataLen];
-                ls = new StringBuilder();
+                stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text += "lorawan: " + ls.ToString() + "\r\n";
+                TB_Show.Text += "lorawan: " + stringBuilder.ToString() + "\r\n";
 
             }
             catch (Exception ex)
@@ -99,32 +97,30 @@ namespace LoraWan_new_0._1
         {
             //阀门关
             string temp = "";
-            byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
             IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
-                CloseValve(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 0, ref recvdata, out dwDataLen);
-                string r1 = Marshal.PtrToStringAnsi(recvdata);
+                CloseValve(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 0, ref recvdata, out dwDataLen);
                 byte[] recBytes = new byte[dwDataLen];
-                var ls = new StringBuilder();
+                var stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text = "Infrared: " + ls.ToString() + "\r\n";
+                TB_Show.Text = "Infrared: " + stringBuilder.ToString() + "\r\n";
 
-                CloseValve(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 1, ref recvdata, out dwDataLen);
+                CloseValve(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 1, ref recvdata, out dwDataLen);
                 recBytes = new byte[dwDataLen];
-                ls = new StringBuilder();
+                stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text += "lorawan: " + ls.ToString() + "\r\n";
+                TB_Show.Text += "lorawan: " + stringBuilder.ToString() + "\r\n";
             }
             catch (Exception ex)
             {
@@ -141,32 +137,30 @@ namespace LoraWan_new_0._1
         {
             //阀门开
             string temp = "";
-            byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
             IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
-                OpenValve(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 0, ref recvdata, out dwDataLen);
-                string r1 = Marshal.PtrToStringAnsi(recvdata);
+                OpenValve(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 0, ref recvdata, out dwDataLen);
                 byte[] recBytes = new byte[dwDataLen];
-                var ls = new StringBuilder();
+                var stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text = "Infrared: " + ls.ToString() + "\r\n";
+                TB_Show.Text = "Infrared: " + stringBuilder.ToString() + "\r\n";
 
-                OpenValve(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 1, ref recvdata, out dwDataLen);
+                OpenValve(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 1, ref recvdata, out dwDataLen);
                 recBytes = new byte[dwDataLen];
-                ls = new StringBuilder();
+                stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text += "lorawan: " + ls.ToString() + "\r\n";
+                TB_Show.Text += "lorawan: " + stringBuilder.ToString() + "\r\n";
             }
             catch (Exception ex)
             {
@@ -182,33 +176,31 @@ namespace LoraWan_new_0._1
         {
             //组网设置
             string temp = "";
-            byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
             IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
-                UserNo(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), TB_UserNo.Text.ToString().Trim(), 0, ref recvdata, out dwDataLen);
+                UserNo(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), TB_UserNo.Text.Trim(), 0, ref recvdata, out dwDataLen);
 
-                string r1 = Marshal.PtrToStringAnsi(recvdata);
                 byte[] recBytes = new byte[dwDataLen];
-                var ls = new StringBuilder();
+                var stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text = "Infrared: " + ls.ToString() + "\r\n";
+                TB_Show.Text = "Infrared: " + stringBuilder.ToString() + "\r\n";
 
-                UserNo(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), TB_UserNo.Text.ToString().Trim(), 1, ref recvdata, out dwDataLen);
+                UserNo(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), TB_UserNo.Text.Trim(), 1, ref recvdata, out dwDataLen);
                 recBytes = new byte[dwDataLen];
-                ls = new StringBuilder();
+                stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text += "lorawan: " + ls.ToString() + "\r\n";
+                TB_Show.Text += "lorawan: " + stringBuilder.ToString() + "\r\n";
             }
             catch (Exception ex)
             {
@@ -224,32 +216,30 @@ namespace LoraWan_new_0._1
         {
             //读总量
             string temp = "";
-            byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
             IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
-                ReadTotalGas(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 0, ref recvdata, out dwDataLen);
-                string r1 = Marshal.PtrToStringAnsi(recvdata);
+                ReadTotalGas(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 0, ref recvdata, out dwDataLen);
                 byte[] recBytes = new byte[dwDataLen];
-                var ls = new StringBuilder();
+                var stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text = "Infrared: " + ls.ToString() + "\r\n";
+                TB_Show.Text = "Infrared: " + stringBuilder.ToString() + "\r\n";
 
-                ReadTotalGas(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 1, ref recvdata, out dwDataLen);
+                ReadTotalGas(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 1, ref recvdata, out dwDataLen);
                 recBytes = new byte[dwDataLen];
-                ls = new StringBuilder();
+                stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text += "lorawan: " + ls.ToString() + "\r\n";
+                TB_Show.Text += "lorawan: " + stringBuilder.ToString() + "\r\n";
             }
             catch (Exception ex)
             {
@@ -265,32 +255,30 @@ namespace LoraWan_new_0._1
         {
             //读充值次数
             string temp = "";
-            byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
             IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
-                ReadBuyNum(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 0, ref recvdata, out dwDataLen);
-                string r1 = Marshal.PtrToStringAnsi(recvdata);
+                ReadBuyNum(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 0, ref recvdata, out dwDataLen);
                 byte[] recBytes = new byte[dwDataLen];
-                var ls = new StringBuilder();
+                var stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text = "Infrared: " + ls.ToString() + "\r\n";
+                TB_Show.Text = "Infrared: " + stringBuilder.ToString() + "\r\n";
 
-                ReadBuyNum(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 1, ref recvdata, out dwDataLen);
+                ReadBuyNum(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 1, ref recvdata, out dwDataLen);
                 recBytes = new byte[dwDataLen];
-                ls = new StringBuilder();
+                stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text += "lorawan: " + ls.ToString() + "\r\n";
+                TB_Show.Text += "lorawan: " + stringBuilder.ToString() + "\r\n";
             }
             catch (Exception ex)
             {
@@ -306,32 +294,30 @@ namespace LoraWan_new_0._1
         {
             //读剩余量
             string temp = "";
-            byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
             IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
-                ReadSurplusGas(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 0, ref recvdata, out dwDataLen);
-                string r1 = Marshal.PtrToStringAnsi(recvdata);
+                ReadSurplusGas(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 0, ref recvdata, out dwDataLen);
                 byte[] recBytes = new byte[dwDataLen];
-                var ls = new StringBuilder();
+                var stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text = "Infrared: " + ls.ToString() + "\r\n";
+                TB_Show.Text = "Infrared: " + stringBuilder.ToString() + "\r\n";
 
-                ReadSurplusGas(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 1, ref recvdata, out dwDataLen);
+                ReadSurplusGas(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 1, ref recvdata, out dwDataLen);
                 recBytes = new byte[dwDataLen];
-                ls = new StringBuilder();
+                stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text += "lorawan: " + ls.ToString() + "\r\n";
+                TB_Show.Text += "lorawan: " + stringBuilder.ToString() + "\r\n";
             }
             catch (Exception ex)
             {
@@ -347,32 +333,30 @@ namespace LoraWan_new_0._1
         {
             //读电池
             string temp = "";
-            byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
             IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
-                ReadLiBattery(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 0, ref recvdata, out dwDataLen);
-                string r1 = Marshal.PtrToStringAnsi(recvdata);
+                ReadLiBattery(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 0, ref recvdata, out dwDataLen);
                 byte[] recBytes = new byte[dwDataLen];
-                var ls = new StringBuilder();
+                var stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text = "Infrared: " + ls.ToString() + "\r\n";
+                TB_Show.Text = "Infrared: " + stringBuilder.ToString() + "\r\n";
 
-                ReadLiBattery(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 1, ref recvdata, out dwDataLen);
+                ReadLiBattery(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 1, ref recvdata, out dwDataLen);
                 recBytes = new byte[dwDataLen];
-                ls = new StringBuilder();
+                stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text += "lorawan: " + ls.ToString() + "\r\n";
+                TB_Show.Text += "lorawan: " + stringBuilder.ToString() + "\r\n";
             }
             catch (Exception ex)
             {
@@ -388,32 +372,30 @@ namespace LoraWan_new_0._1
         {
             //读时间
             string temp = "";
-            byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
             IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
-                ReadTime(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 0, ref recvdata, out dwDataLen);
-                string r1 = Marshal.PtrToStringAnsi(recvdata);
+                ReadTime(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 0, ref recvdata, out dwDataLen);
                 byte[] recBytes = new byte[dwDataLen];
-                var ls = new StringBuilder();
+                var stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text = "Infrared: " + ls.ToString() + "\r\n";
+                TB_Show.Text = "Infrared: " + stringBuilder.ToString() + "\r\n";
 
-                ReadTime(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 1, ref recvdata, out dwDataLen);
+                ReadTime(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 1, ref recvdata, out dwDataLen);
                 recBytes = new byte[dwDataLen];
-                ls = new StringBuilder();
+                stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text += "lorawan: " + ls.ToString() + "\r\n";
+                TB_Show.Text += "lorawan: " + stringBuilder.ToString() + "\r\n";
             }
             catch (Exception ex)
             {
@@ -429,32 +411,30 @@ namespace LoraWan_new_0._1
         {
             //读阀门状态
             string temp = "";
-            byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
             IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
-                ReadVState(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 0, ref recvdata, out dwDataLen);
-                string r1 = Marshal.PtrToStringAnsi(recvdata);
+                ReadVState(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 0, ref recvdata, out dwDataLen);
                 byte[] recBytes = new byte[dwDataLen];
-                var ls = new StringBuilder();
+                var stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text = "Infrared: " + ls.ToString() + "\r\n";
+                TB_Show.Text = "Infrared: " + stringBuilder.ToString() + "\r\n";
 
-                ReadVState(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 1, ref recvdata, out dwDataLen);
+                ReadVState(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 1, ref recvdata, out dwDataLen);
                 recBytes = new byte[dwDataLen];
-                ls = new StringBuilder();
+                stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text += "lorawan: " + ls.ToString() + "\r\n";
+                TB_Show.Text += "lorawan: " + stringBuilder.ToString() + "\r\n";
             }
             catch (Exception ex)
             {
@@ -469,32 +449,30 @@ namespace LoraWan_new_0._1
         protected void btnwritetime_Click(object sender, EventArgs e)
         {
             string temp = "";
-            byte[] temp_bytes = new byte[1024];
             IntPtr recvdata = Marshal.StringToHGlobalAnsi(temp);
             IntPtr allocated = recvdata;
             int dwDataLen = 0;
             try
             {
-                WriteDatetime(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 0, ref recvdata, out dwDataLen);
-                string r1 = Marshal.PtrToStringAnsi(recvdata);
+                WriteDatetime(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 0, ref recvdata, out dwDataLen);
                 byte[] recBytes = new byte[dwDataLen];
-                var ls = new StringBuilder();
+                var stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text = "Infrared: " + ls.ToString() + "\r\n";
+                TB_Show.Text = "Infrared: " + stringBuilder.ToString() + "\r\n";
 
-                WriteDatetime(TB_MeterNO.Text.ToString().Trim(), int.Parse((TB_S.Text.ToString())), 1, ref recvdata, out dwDataLen);
+                WriteDatetime(TB_MeterNO.Text.Trim(), int.Parse(TB_S.Text), 1, ref recvdata, out dwDataLen);
                 recBytes = new byte[dwDataLen];
-                ls = new StringBuilder();
+                stringBuilder = new StringBuilder();
                 for (int i = 0; i < dwDataLen; i++)
                 {
                     recBytes[i] = Marshal.ReadByte(recvdata, i);
-                    ls.Append(recBytes[i].ToString("X2") + " ");
+                    stringBuilder.Append(recBytes[i].ToString("X2") + " ");
                 }
-                TB_Show.Text += "lorawan: " + ls.ToString() + "\r\n";
+                TB_Show.Text += "lorawan: " + stringBuilder.ToString() + "\r\n";
             }
             catch (Exception ex)
             {

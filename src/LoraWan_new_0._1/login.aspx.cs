@@ -22,9 +22,7 @@ namespace LoraWan_new_0._1
             HttpContext.Current.Response.Cache.SetNoStore();
             this.Response.Cache.SetExpires(DateTime.Now.AddSeconds(60d));
             this.Response.Cache.SetValidUntilExpires(true);
-            string str = ConfigurationManager.ConnectionStrings["conn"].ToString();
-
-            con = new SqlConnection(str);
+            con = new SqlConnection(ConfigurationManager.ConnectionStrings["conn"].ToString());
             if (con.State.ToString() == "Open")
             {
                 con.Close();
@@ -39,7 +37,7 @@ namespace LoraWan_new_0._1
                 }
                 catch (Exception ex)
                 {
-                    lblerror.Text = ex.Message.ToString();
+                    lblerror.Text = ex.Message;
                 }
             }
         }
